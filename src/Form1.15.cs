@@ -7,7 +7,6 @@ using iText.Kernel.Colors;
 using iText.Kernel.Geom;
 using iText.Kernel.Pdf;
 using iText.Kernel.Pdf.Canvas.Draw;
-using iText.Kernel.Pdf.Xobject;
 using iText.Layout;
 using iText.Layout.Borders;
 using iText.Layout.Element;
@@ -45,12 +44,12 @@ namespace SIMFSO
             double Ecl = 23.4393 - 0.0000003563 * D;
             // Eccentric anomaly from one step of Kepler's equation. E is converted to degrees so
             // it can be added to Ms.
-            double Es = (Ms + RadianToDegrees(E) *
+            double Es = (Ms + RadiansToDegrees(E) *
                 Math.Sin(DegreesToRadians(Ms)) * (1.0 + E * Math.Cos(DegreesToRadians(Ms))));
             double Xv = Math.Cos(DegreesToRadians(Es)) - E;
             double Yv = Math.Sin(DegreesToRadians(Es)) * Math.Sqrt(1.0 - Math.Pow(E, 2));
             double dist = Math.Sqrt(Math.Pow(Xv, 2) + Math.Pow(Yv, 2));
-            double Tv = RadianToDegrees(Math.Atan2(Yv, Xv));
+            double Tv = RadiansToDegrees(Math.Atan2(Yv, Xv));
             double Ls = Tv + Ws;
             double Xe = dist * Math.Cos(DegreesToRadians(Ls));
             double Ye = dist * Math.Sin(DegreesToRadians(Ls));
@@ -59,8 +58,8 @@ namespace SIMFSO
             double Ys = Ye * Math.Cos(DegreesToRadians(Ecl)) + Ze * Math.Sin(DegreesToRadians(Ecl));
             double Zs = Ye * Math.Sin(0.40911564864298283) + Ze * Math.Cos(DegreesToRadians(Ecl));
             dist = Math.Sqrt(Math.Pow(Xs, 2) + Math.Pow(Ys, 2) + Math.Pow(Zs, 2)) - (Altitude / 149598000);
-            double RA = RadianToDegrees(Math.Atan2(Ys, Xs));
-            double T1 = RadianToDegrees(Math.Asin(Zs / dist));
+            double RA = RadiansToDegrees(Math.Atan2(Ys, Xs));
+            double T1 = RadiansToDegrees(Math.Asin(Zs / dist));
             double UT = UTC.Hour + (UTC.Minute / 60.0) + (UTC.Second / 3600.0);
             // Sidereal time at 0h UT in hours: the mean longitude plus 180°, divided by 15° per
             // hour.
@@ -77,9 +76,9 @@ namespace SIMFSO
             double Yhe = Yh;
             double Zhe = Xh * Math.Sin(DegreesToRadians(90 - Latitude)) + Zh * Math.Cos(DegreesToRadians(90 - Latitude));
             // Adding 180° moves the atan2 range of -180..180 to an azimuth of 0..360.
-            dist = RadianToDegrees(Math.Atan2(Yhe, Xhe)) + 180;
+            dist = RadiansToDegrees(Math.Atan2(Yhe, Xhe)) + 180;
             // Elevation lies in -90..90, and negative values mean the sun is below the horizon.
-            T1 = RadianToDegrees(Math.Asin(Zhe));
+            T1 = RadiansToDegrees(Math.Asin(Zhe));
 
 
             Position Sun = new Position();
@@ -408,6 +407,14 @@ namespace SIMFSO
 
             #endregion
         }
+        // GenerateReportPDF reaches the report context and its helpers under these names.
+        private PdfDocumentContext reportContext;
+        private ref Document document => ref reportContext.document;
+        private ref iText.Kernel.Font.PdfFont font_bold => ref reportContext.font_bold;
+        private ref iText.Kernel.Colors.Color opt_silver => ref reportContext.opt_silver;
+        private void ReportAddTitle(string title) => AddHeaderTable(title, ref reportContext);
+        private void ReportAddSubtitle(string subtitle) => AddCaptionTable(subtitle, ref reportContext);
+        private void ReportAddText(List<string> list) => AddValueTable(list, ref reportContext);
         private struct CorectionParameters
         {
             public double C1 { get; set; }

@@ -10,6 +10,7 @@ using System.Threading;
 using GeoTimeZone;
 using TimeZoneConverter;
 using GMap.NET.WindowsForms;
+using SIMFSO.MapFunctions;
 
 namespace SIMFSO
 {

@@ -10,7 +10,6 @@ using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
-using GMap.NET.WindowsForms.ToolTips;
 
 namespace SIMFSO
 {

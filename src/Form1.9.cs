@@ -14,8 +14,6 @@ using iText.Kernel.Pdf;
 using System.ComponentModel;
 
 using SIMFSO.MapFunctions;
-using System.Windows;
-using System.Windows.Media;
 using GeoTimeZone;
 using TimeZoneConverter;
 

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using SIMFSO.MapFunctions;
 
 
 namespace SIMFSO
