@@ -43,7 +43,7 @@ namespace TerminalController
         public void Reset()
         {
             Bearing = TrueBearing;
-            Tilt = 0;
+            Tilt = TrueTilt;
             Process = 0;
             MovingUntil = DateTime.MinValue;
         }
