@@ -138,7 +138,7 @@ namespace SIMFSO
             {
                 if ((t > Math.Pow(10, -13)) && (t <= Math.Pow(10, -11)))
                 {
-                    return new AEL(1.9*Math.Pow(10, -6* corectionPar.C7), false);
+                    return new AEL(1.9 * Math.Pow(10, -6) * corectionPar.C7, false);
                 }
                 else if ((t > Math.Pow(10, -11)) && (t <= 1.3 * Math.Pow(10, -5)))
                 {

@@ -925,8 +925,6 @@ namespace SIMFSO
                                     comboBoxLocationType.SelectedIndex = 2;
                                 else if (string.Compare(s, comboBoxLocationType.Items[3].ToString()) == 0)
                                     comboBoxLocationType.SelectedIndex = 3;
-                                else if (string.Compare(s, comboBoxLocationType.Items[4].ToString()) == 0)
-                                    comboBoxLocationType.SelectedIndex = 4;
                             }
                         }
                     }
