@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -148,41 +147,13 @@ namespace SIMFSO.Tests
         }
 
         /// <summary>
-        /// Clicks Load with a timer that answers the open file dialog with a CSV of the given text
-        /// and closes a message box, returning its caption and text, or null if none was shown.
+        /// Clicks Load, answering the open file dialog with a CSV of the given text; returns the
+        /// message box shown, or null.
         /// </summary>
         static string Load(Form1 form, string csv)
         {
-            string path = Path.GetFullPath("data.csv");
-            File.WriteAllText(path, csv);
-            string message = null;
-            bool answered = false;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != form && f.Visible).ToList())
-                    {
-                        List<Control> controls = dialog.Controls.Cast<Control>().ToList();
-                        if (dialog.Text == "Open" && !answered)
-                        {
-                            answered = true;
-                            controls.OfType<ComboBox>().Single(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                            controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
-                        }
-                        else if (dialog.Text != "Open")
-                        {
-                            // Mono's message box keeps its text in a private field.
-                            FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                            message = dialog.Text + ": " + text?.GetValue(dialog);
-                            dialog.Close();
-                        }
-                    }
-                };
-                timer.Start();
-                App.Click(form, "ButtonLoad_Click");
-            }
-            return message;
+            File.WriteAllText("data.csv", csv);
+            return App.Dialogs(form, "ButtonLoad_Click", Path.GetFullPath("data.csv")).SingleOrDefault();
         }
     }
 }

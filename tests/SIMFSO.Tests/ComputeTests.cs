@@ -1,5 +1,5 @@
 using System;
-using System.Collections;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,7 +12,7 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxLatitudeLocal", "49.2", "textBoxLongitudeLocal", "16.6", "textBoxAltitudeLocal", "250",
+                App.SetText(form, "textBoxLatitudeLocal", "49.2", "textBoxLongitudeLocal", "16.6", "textBoxAltitudeLocal", "250",
                     "textBoxLatitudeRemote", "49.21", "textBoxLongitudeRemote", "16.62", "textBoxAltitudeRemote", "200");
                 App.Click(form, "ButtonRefresh_Click");
                 // Central angle 2.8718e-4 rad on 6378000 + 200 m: chord 1831.72 m; with the 50 m
@@ -32,7 +32,7 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxAltitudeLocal", "0", "textBoxAltitudeRemote", "100");
+                App.SetText(form, "textBoxAltitudeLocal", "0", "textBoxAltitudeRemote", "100");
                 // 0.01 degrees of the equator on 6378000 m: chord 1113.17 m; with 100 m up the
                 // distance is 1117.65 m at atan(100 / 1113.17) = 5.13 degrees.
                 Assert.Equal(1117.65, (double)App.Call(form, "calcDistance", 0.0, 0.0, 0.0, 0.01), 2);
@@ -61,9 +61,9 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxWavelength", "1900", "textBoxDuty", "1.5", "textBoxTransmitterPowerMW", "-5",
+                App.SetText(form, "textBoxWavelength", "1900", "textBoxDuty", "1.5", "textBoxTransmitterPowerMW", "-5",
                     "textBoxLatitudeRemote", "49.3");
-                string shown = CloseMessage(() => App.Click(form, "ButtonRefresh_Click"));
+                string shown = App.Dialogs(form, "ButtonRefresh_Click").Single();
                 // Wavelength above 1800, duty above 1 and a negative power: three errors.
                 Assert.StartsWith("Value error: ", shown);
                 Assert.EndsWith("Number of incorrectly entered value(s): 3", shown);
@@ -81,7 +81,7 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxWavelength", "1550", "textBoxVisibilityRange", "0.5", "textBoxRainRate", "25",
+                App.SetText(form, "textBoxWavelength", "1550", "textBoxVisibilityRange", "0.5", "textBoxRainRate", "25",
                     "textBoxSnowRate", "2", "textBoxRefractiveStructureParam", "1E-13");
                 App.Click(form, "ButtonRefresh_Click");
                 // Kruse p = 0.585 * 0.5^(1/3) = 0.4643: 34 * (1550 / 550)^-p = 21.02; Kim p = 0: 34.
@@ -127,45 +127,13 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxVisibilityRange", visibility, "textBoxWavelength", wavelength);
+                App.SetText(form, "textBoxVisibilityRange", visibility, "textBoxWavelength", wavelength);
                 App.Call(form, "FogAttenuation");
                 Assert.Equal(kruse, App.Text(form, "textBoxFogAttKruse"));
                 Assert.Equal(kim, App.Text(form, "textBoxFogAttKim"));
                 Assert.Equal(advection, App.Text(form, "textBoxFogAttAdv"));
                 Assert.Equal(radiation, App.Text(form, "textBoxFogAttRadiation"));
             }
-        }
-
-        static void Set(Form1 form, params string[] namesAndTexts)
-        {
-            for (int i = 0; i < namesAndTexts.Length; i += 2)
-                App.SetText(form, namesAndTexts[i], namesAndTexts[i + 1]);
-        }
-
-        /// <summary>
-        /// Runs action while a timer closes the message box it shows (Mono's own message form) and
-        /// returns "caption: text", or null if none was shown.
-        /// </summary>
-        static string CloseMessage(Action action)
-        {
-            string shown = null;
-            using (Timer timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form f in new ArrayList(Application.OpenForms))
-                    {
-                        if (f.GetType().Name == "MessageBoxForm")
-                        {
-                            shown = f.Text + ": " + App.Get<string>(f, "msgbox_text");
-                            f.Close();
-                        }
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return shown;
         }
     }
 }

@@ -30,7 +30,7 @@ namespace SIMFSO.Tests
             string config;
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxTransmitterPowerMW", "12.3456", "textBoxWavelength", "1550", "textBoxRefractiveStructureParam", "2E-15",
+                App.SetText(form, "textBoxTransmitterPowerMW", "12.3456", "textBoxWavelength", "1550", "textBoxRefractiveStructureParam", "2E-15",
                     "textBoxLatitudeLocal", "49.1234567", "textBoxIpAddress", "127.0.0.1", "textBoxFsoPort", "5000");
                 ((ComboBox)App.Control(form, "comboBoxLocationType")).SelectedIndex = 2;
                 App.Call(form, "saveConfig");
@@ -60,19 +60,13 @@ namespace SIMFSO.Tests
             string[] lines;
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxTransmitterPowerMW", "7", "textBoxFsoPort", "5000");
+                App.SetText(form, "textBoxTransmitterPowerMW", "7", "textBoxFsoPort", "5000");
                 App.Call(form, "saveConfig");
                 lines = File.ReadAllLines("FSO_config.txt");
             }
             lines[line < 0 ? lines.Length + line : line] = text;
             using (Form1 form = App.Start(string.Join("\n", lines)))
                 Assert.Equal(kept, App.Text(form, field));
-        }
-
-        static void Set(Form1 form, params string[] namesAndTexts)
-        {
-            for (int i = 0; i < namesAndTexts.Length; i += 2)
-                App.SetText(form, namesAndTexts[i], namesAndTexts[i + 1]);
         }
     }
 }

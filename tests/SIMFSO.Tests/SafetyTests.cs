@@ -12,7 +12,7 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxWavelength", "1450", "textBoxTransmitterPowerMW", "1000", "textBoxFrequency", "0.001",
+                App.SetText(form, "textBoxWavelength", "1450", "textBoxTransmitterPowerMW", "1000", "textBoxFrequency", "0.001",
                     "textBoxDuty", "0.0005", "textBoxMeasuredPowerCond1", "0.5", "textBoxMeasuredPowerCond3", "0.5");
                 ((ComboBox)App.Control(form, "comboBoxLocationType")).SelectedIndex = 1;
                 form.Show();
@@ -57,7 +57,7 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxWavelength", wavelength, "textBoxFrequency", kHz, "textBoxDuty", duty,
+                App.SetText(form, "textBoxWavelength", wavelength, "textBoxFrequency", kHz, "textBoxDuty", duty,
                     "textBoxMeasuredPowerCond1", power, "textBoxMeasuredPowerCond3", pulsePower);
                 App.Call(form, "GetClass");
                 Assert.Equal(laserClass, App.Text(form, "textBoxClass"));
@@ -84,7 +84,7 @@ namespace SIMFSO.Tests
         {
             using (Form1 form = App.Start())
             {
-                Set(form, "textBoxWavelength", wavelength, "textBoxSafetyTxPower", "18.5");
+                App.SetText(form, "textBoxWavelength", wavelength, "textBoxSafetyTxPower", "18.5");
                 App.Call(form, "CalculateHazardArea");
                 Assert.Equal(mpe, App.Text(form, "textBoxMpe"));
                 Assert.Equal(nohd, App.Text(form, "textBoxNOHD"));
@@ -117,12 +117,6 @@ namespace SIMFSO.Tests
                 Assert.Equal(ips, App.Control(form, "pictureBoxIpsSystem1M2M").Visible);
                 Assert.False(App.Control(form, "pictureBoxIpsSystem3R").Visible);
             }
-        }
-
-        static void Set(Form1 form, params string[] namesAndTexts)
-        {
-            for (int i = 0; i < namesAndTexts.Length; i += 2)
-                App.SetText(form, namesAndTexts[i], namesAndTexts[i + 1]);
         }
     }
 }
