@@ -49,6 +49,8 @@ namespace SIMFSO
                 UpdateAxisOfSteadyChart();
                 GetClass();
                 CalculateHazardArea();
+                // Redrawn with the NOHD and ENOHD just computed.
+                showPolygons();
                 areaRestrictions();
                 LongTermWandering();
                 Scattering();
@@ -409,11 +411,11 @@ namespace SIMFSO
                 // The radius from textBoxNOHD is treated as metres. Each sector is centred on that
                 // site's azimuth toward the other site.
                 CreateCircleSector(Convert.ToDouble(markerTransmitter.Position.Lat), Convert.ToDouble(markerTransmitter.Position.Lng),
-                    Convert.ToDouble(textBoxNOHD.Text), RadiansToDegrees(Convert.ToDouble(textBoxLocalAngleOfView.Text) / 1000), Convert.ToDouble(textBoxLocalAzimuth.Text),
+                    Convert.ToDouble(textBoxNOHD.Text), Convert.ToDouble(textBoxLocalAngleOfView.Text), Convert.ToDouble(textBoxLocalAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 255, 0, 0));
 
                 CreateCircleSector(Convert.ToDouble(markerReceiver.Position.Lat), Convert.ToDouble(markerReceiver.Position.Lng), 
-                    Convert.ToDouble(textBoxNOHD.Text), RadiansToDegrees(Convert.ToDouble(textBoxRemoteAngleOfView.Text) / 1000), Convert.ToDouble(textBoxRemoteAzimuth.Text),
+                    Convert.ToDouble(textBoxNOHD.Text), Convert.ToDouble(textBoxRemoteAngleOfView.Text), Convert.ToDouble(textBoxRemoteAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 255, 0, 0));
             }
         }
@@ -423,11 +425,11 @@ namespace SIMFSO
             if (checkBoxShowENOHD.Checked)
             {
                 CreateCircleSector(Convert.ToDouble(markerTransmitter.Position.Lat), Convert.ToDouble(markerTransmitter.Position.Lng),
-                    Convert.ToDouble(textBoxENOHD.Text), RadiansToDegrees(Convert.ToDouble(textBoxLocalAngleOfView.Text) / 1000), Convert.ToDouble(textBoxLocalAzimuth.Text),
+                    Convert.ToDouble(textBoxENOHD.Text), Convert.ToDouble(textBoxLocalAngleOfView.Text), Convert.ToDouble(textBoxLocalAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 0, 0, 255));
 
                 CreateCircleSector(Convert.ToDouble(markerReceiver.Position.Lat), Convert.ToDouble(markerReceiver.Position.Lng),
-                    Convert.ToDouble(textBoxENOHD.Text), RadiansToDegrees(Convert.ToDouble(textBoxRemoteAngleOfView.Text) / 1000), Convert.ToDouble(textBoxRemoteAzimuth.Text),
+                    Convert.ToDouble(textBoxENOHD.Text), Convert.ToDouble(textBoxRemoteAngleOfView.Text), Convert.ToDouble(textBoxRemoteAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 0, 0, 255));
             }
         }

@@ -96,9 +96,9 @@ namespace SIMFSO
             double lat = Convert.ToDouble(textBoxLatitudeLocal.Text);
             double lon = Convert.ToDouble(textBoxLongitudeLocal.Text);
             double alt = Convert.ToDouble(textBoxAltitudeLocal.Text);
-            // Only the first run of digits is read, so any sign in the offset is dropped. A box
-            // without digits makes int.Parse throw.
-            int utc = int.Parse(Regex.Match(textBoxUtc.Text, @"\d+").Value);
+            // The first run of digits is read with its sign. A box without digits makes int.Parse
+            // throw.
+            int utc = int.Parse(Regex.Match(textBoxUtc.Text, @"[+-]?\d+").Value);
             int currentUtc = 0;
 
             // Converts the cursor hours from local time to UTC and keeps the minutes. For example,
@@ -179,7 +179,7 @@ namespace SIMFSO
                         {
                             // This is the local hour used as the label: the UTC hour plus the
                             // offset, wrapped to 0..23.
-                            currentUtc = (startingDateTime.Hour + utc) % 24;
+                            currentUtc = (startingDateTime.Hour + utc + 24) % 24;
                             // Only even local hours are plotted, but the time still advances every
                             // hour.
                             if (currentUtc % 2 == 0)
@@ -356,6 +356,8 @@ namespace SIMFSO
             if (IssueRemote == false) richTextBoxRemoteSunIrradiation.AppendText("There is no risk that the sun will be in the field of view of the remote receiver");
             if (IssueLocal == false) richTextBoxLocalSunIrradiation.AppendText("There is no risk that the sun will be in the field of view of the local receiver");
 
+            textBoxHighestPosOfTheSun.Text = highestPosEndDay.Day + "." + highestPosEndDay.Month + "." + highestPosEndDay.Year;
+            textBoxLowestPosOfTheSun.Text = lowestPosEndDay.Day + "." + lowestPosEndDay.Month + "." + lowestPosEndDay.Year;
             // Both chosen days are drawn minute by minute over 24 hours for the remote site.
             for (int i = 0; i < 1440; i++)
             {
@@ -366,8 +368,6 @@ namespace SIMFSO
                 lowestPosEndDay = lowestPosEndDay.AddMinutes(1);
                 highestPosEndDay = highestPosEndDay.AddMinutes(1);
             }
-            textBoxHighestPosOfTheSun.Text = highestPosEndDay.Day + "." + highestPosEndDay.Month + "." + highestPosEndDay.Year;
-            textBoxLowestPosOfTheSun.Text = lowestPosEndDay.Day + "." + lowestPosEndDay.Month + "." + lowestPosEndDay.Year;
         }
         /// <summary>
         /// Draws the remote site's sun path for the selected date, one point per minute from 00:00

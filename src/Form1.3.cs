@@ -655,7 +655,8 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
 
                     richTextBoxConsoleWindow.SelectionColor = Color.Red;
                     richTextBoxConsoleWindow.AppendText("\r\nCould not connect!!!");
-                    serialSemaphore.Release();
+                    // Releases only a semaphore that a failed exchange of this Connect still holds.
+                    if (serialSemaphore.CurrentCount == 0) serialSemaphore.Release();
                 }
             }
         }
@@ -733,6 +734,7 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                 if (!ret_send) {
                     richTextBoxConsoleWindow.AppendText("\r\nThe connection has been lost!");
                     disconnect();
+                    serialSemaphore.Release();
                     return new Tuple<bool, string>(false, "");
                 }
 

@@ -9,8 +9,9 @@ namespace SIMFSO.MapFunctions
 {
     /// <summary>
     /// Offline map provider: a tile is read from the .mbtiles (SQLite) file, drawn with the style
-    /// and kept as {zoom}/{x}/{y}.png in the cache folder, from where the next request reads it
-    /// without the database. A tile the file lacks gives null.
+    /// and kept as {zoom}/{x}/{y}.png in the cache folder, in a folder of its own named after the
+    /// file's full path, from where the next request reads it without the database. A tile the
+    /// file lacks gives null.
     /// </summary>
     public class VectorMbTilesProvider : GMapProvider
     {
@@ -22,7 +23,7 @@ namespace SIMFSO.MapFunctions
         {
             this.mbtilesPath = mbtilesPath;
             this.style = new Style(stylePath);
-            this.cacheFolder = cacheFolder;
+            this.cacheFolder = Path.Combine(cacheFolder, string.Join("_", Path.GetFullPath(mbtilesPath).Split(Path.GetInvalidFileNameChars())));
         }
 
         public override Image GetTileImage(int x, int y, int zoom)

@@ -99,6 +99,45 @@ namespace SIMFSO.Tests
             }
         }
 
+        // At 75 W the offset is UTC-5: C1 at 12:00 local is the sun at 17:00 UTC on 24 June, and
+        // that day's even-hour points are labelled 0 to 22, "12" at the same 17:00 UTC.
+        [Fact]
+        public void WesternSiteTakesTheOffsetWithItsSign()
+        {
+            using (Form1 form = App.Start())
+            {
+                App.SetText(form, "textBoxLatitudeLocal", "40", "textBoxLongitudeLocal", "-75", "textBoxLatitudeRemote", "40.01", "textBoxLongitudeRemote", "-75");
+                App.Click(form, "ButtonRefresh_Click");
+                Assert.Equal("Time: UTC-5h", App.Text(form, "textBoxUtc"));
+                App.Get<MonthCalendar>(form, "monthCalendarSun").SetDate(new DateTime(2026, 1, 1));
+                DateTimePicker cursor = App.Get<DateTimePicker>(form, "dateTimePickerCursor1");
+                cursor.Value = cursor.Value.Date.AddHours(12);
+
+                var sun = (Form1.Position)App.Call(form, "SolarAzEl", new DateTime(2026, 6, 24, 17, 0, 0), 40.0, -75.0, double.Parse(App.Text(form, "textBoxAltitudeLocal")));
+                DataPointCollection points = App.Get<Chart>(form, "chartSun").Series["Time (December-June)"].Points;
+                foreach (string label in new[] { "C1", "12" })
+                {
+                    DataPoint point = points.Single(p => p.Label == label);
+                    Assert.Equal(new[] { sun.Azimuth, sun.Elevation }, new[] { point.XValue, App.Get<double>(point, "Y") });
+                }
+                Assert.Equal(Enumerable.Range(0, 12).Select(h => (2 * h).ToString()), points.Select(p => p.Label).Where(l => l.Length > 0 && l[0] != 'C').OrderBy(int.Parse));
+            }
+        }
+
+        // The highest day's curve starts at 00:00 UTC of the day named in its box, at the remote site.
+        [Fact]
+        public void HighestDayBoxNamesTheDayDrawn()
+        {
+            using (Form1 form = App.Start())
+            {
+                DateTime day = DateTime.ParseExact(App.Text(form, "textBoxHighestPosOfTheSun"), "d.M.yyyy", null);
+                var sun = (Form1.Position)App.Call(form, "SolarAzEl", day, double.Parse(App.Text(form, "textBoxLatitudeRemote")),
+                    double.Parse(App.Text(form, "textBoxLongitudeRemote")), double.Parse(App.Text(form, "textBoxAltitudeRemote")));
+                DataPoint first = App.Get<Chart>(form, "chartSun").Series["Highest position of the sun"].Points[0];
+                Assert.Equal(new[] { sun.Azimuth, sun.Elevation }, new[] { first.XValue, App.Get<double>(first, "Y") });
+            }
+        }
+
         [Fact]
         public void SunNeverInViewOfANorthSouthLink()
         {

@@ -79,7 +79,27 @@ namespace SIMFSO.Tests
                 Assert.Equal("Connect", App.Text(form, "buttonConnect"));
                 Assert.False(App.Control(form, "groupBoxConsole").Enabled);
                 Assert.False(App.Get<bool>(form, "fsoConnected"));
+                // Nothing was taken, so the lock is back to one exchange at a time.
+                Assert.Equal(1, App.Get<SemaphoreSlim>(form, "serialSemaphore").CurrentCount);
             }
+        }
+
+        [Fact]
+        public void FirstConnectAfterALostConnectionConnects()
+        {
+            WithConsole(form =>
+            {
+                App.Get<TcpClient>(form, "tcpClient").Close();
+                App.Click(form, "buttonConsoleSend_Click");
+                Until(() => !App.Get<bool>(form, "fsoConnected"));
+                Assert.Contains("The connection has been lost!", App.Text(form, "richTextBoxConsoleWindow"));
+                App.Get<ComboBox>(form, "comboBoxProcesses").Items.Clear();
+                App.Click(form, "buttonConnect_Click");
+                Until(() => App.Text(form, "richTextBoxConsoleWindow").TrimEnd().EndsWith("!!!")
+                    || App.Get<bool>(form, "fsoConnected") && App.Control(form, "groupBoxConsole").Enabled);
+                Assert.Equal("Connected", App.Text(form, "buttonConnect"));
+                Assert.Equal(8, App.Get<ComboBox>(form, "comboBoxProcesses").Items.Count);
+            });
         }
 
         /// <summary>

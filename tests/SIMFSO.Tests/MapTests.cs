@@ -1,8 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using GMap.NET;
 using GMap.NET.MapProviders;
 using GMap.NET.WindowsForms;
 using Mono.Data.Sqlite;
@@ -73,6 +75,33 @@ namespace SIMFSO.Tests
             }
         }
 
+        // The NOHD sector at the transmitter, first in the markers overlay: its arc lies NOHD metres
+        // away on the 6371.01 km earth it is drawn on, from azimuth - angle/2 in steps of angle/100,
+        // so first to last point span 0.99 of the angle of view shown, at start and after Refresh.
+        [Fact]
+        public void NohdSectorHasTheShownRadiusAndAngle()
+        {
+            using (Form1 form = App.Start())
+            {
+                Action check = () =>
+                {
+                    var points = App.Get<List<PointLatLng>>(App.Get<GMapOverlay>(form, "markers").Polygons[0], "Points");
+                    Func<PointLatLng, double> distance = p => 6371010 * Math.PI / 180 * Math.Sqrt(Math.Pow(p.Lat - points[0].Lat, 2)
+                        + Math.Pow((p.Lng - points[0].Lng) * Math.Cos(points[0].Lat * Math.PI / 180), 2));
+                    Func<PointLatLng, double> azimuth = p => Math.Atan2((p.Lng - points[0].Lng) * Math.Cos(points[0].Lat * Math.PI / 180), p.Lat - points[0].Lat) * 180 / Math.PI;
+                    double nohd = double.Parse(App.Text(form, "textBoxNOHD")), angle = double.Parse(App.Text(form, "textBoxLocalAngleOfView"));
+                    Assert.True(nohd > 0);
+                    Assert.Equal(nohd, distance(points[1]), 0.01);
+                    Assert.Equal(nohd, distance(points.Last()), 0.01);
+                    Assert.Equal(0.99 * angle, azimuth(points.Last()) - azimuth(points[1]), 0.01 * angle);
+                };
+                check();
+                App.SetText(form, "textBoxTransmitterPowerMW", "400", "textBoxRxAngleOfView", "1000");
+                App.Click(form, "ButtonRefresh_Click");
+                check();
+            }
+        }
+
         // Tile z1 x1 stored at TMS row 1, which is XYZ row 2^1 − 1 − 1 = 0; XYZ row 1 (TMS row 0)
         // is missing. The style's background is #f8f4f0.
         [Fact]
@@ -82,7 +111,8 @@ namespace SIMFSO.Tests
             Directory.CreateDirectory(dir);
             string tiles = Path.Combine(dir, "t.mbtiles");
             MakeTiles(tiles, 1, 1, 1);
-            var provider = new VectorMbTilesProvider(tiles, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "styles", "bright-style.json"), Path.Combine(dir, "cache"));
+            string style = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "styles", "bright-style.json");
+            var provider = new VectorMbTilesProvider(tiles, style, Path.Combine(dir, "cache"));
 
             using (Bitmap tile = (Bitmap)provider.GetTileImage(1, 0, 1))
             {
@@ -91,6 +121,10 @@ namespace SIMFSO.Tests
             Assert.Null(provider.GetTileImage(1, 1, 1));
             File.Delete(tiles);
             Assert.NotNull(provider.GetTileImage(1, 0, 1));
+            // Another file without that tile, over the same cache folder, gives none of it.
+            string other = Path.Combine(dir, "other.mbtiles");
+            MakeTiles(other, 1, 0, 0);
+            Assert.Null(new VectorMbTilesProvider(other, style, Path.Combine(dir, "cache")).GetTileImage(1, 0, 1));
         }
 
         // The start centres the map between the sites, 49.1974 N 16.61022 E. At zoom 13 that is
