@@ -86,9 +86,10 @@ namespace SIMFSO.Tests
                 Action check = () =>
                 {
                     var points = App.Get<List<PointLatLng>>(App.Get<GMapOverlay>(form, "markers").Polygons[0], "Points");
-                    Func<PointLatLng, double> distance = p => 6371010 * Math.PI / 180 * Math.Sqrt(Math.Pow(p.Lat - points[0].Lat, 2)
-                        + Math.Pow((p.Lng - points[0].Lng) * Math.Cos(points[0].Lat * Math.PI / 180), 2));
-                    Func<PointLatLng, double> azimuth = p => Math.Atan2((p.Lng - points[0].Lng) * Math.Cos(points[0].Lat * Math.PI / 180), p.Lat - points[0].Lat) * 180 / Math.PI;
+                    // East and north offsets from the centre, in degrees of latitude.
+                    Func<PointLatLng, double> east = p => (p.Lng - points[0].Lng) * Math.Cos(points[0].Lat * Math.PI / 180);
+                    Func<PointLatLng, double> distance = p => 6371010 * Math.PI / 180 * Math.Sqrt(Math.Pow(p.Lat - points[0].Lat, 2) + Math.Pow(east(p), 2));
+                    Func<PointLatLng, double> azimuth = p => Math.Atan2(east(p), p.Lat - points[0].Lat) * 180 / Math.PI;
                     double nohd = double.Parse(App.Text(form, "textBoxNOHD")), angle = double.Parse(App.Text(form, "textBoxLocalAngleOfView"));
                     Assert.True(nohd > 0);
                     Assert.Equal(nohd, distance(points[1]), 0.01);
