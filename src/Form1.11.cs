@@ -662,8 +662,8 @@ namespace SIMFSO
             textBoxSafetyTxPower.Text = (listPower[2] + attTXCoverGlass).ToString("0.##");      //Cover glass attenuation - for safety of human eye 
             listPower.Add(listPower[2] + attTXCoverGlass);                                      //Tx output power
             listPower.Add(listPower[3] + propAttenuation);                                      //Propagation attenuation
-            listPower.Add(listPower[4] + atmFade);                                              //Atmospheric attenuation
-            listPower.Add(listPower[5] + atmAtt);                                               //Clear atmospheric attenuation
+            listPower.Add(listPower[4] + atmAtt);                                               //Clear atmospheric attenuation
+            listPower.Add(listPower[5] + atmFade);                                              //Atmospheric attenuation
             listPower.Add(listPower[6] + attPointingError);                                     //Pointing error attenuation
             listPower.Add(listPower[7] + lensGain);                                             //Rx lens gain
             listPower.Add(listPower[8] + attRXLensAttenuation);                                 //Rx lens attenuation
@@ -718,6 +718,7 @@ namespace SIMFSO
             chartPowerLevelDiagram.ChartAreas[0].AxisX.LabelStyle.Font = new System.Drawing.Font("Arial", 10, System.Drawing.FontStyle.Bold);
             // Each label spans (n, n+1), between two consecutive points, so it names the step into
             // the next point.
+            chartPowerLevelDiagram.ChartAreas[0].AxisX.CustomLabels.Clear();
             chartPowerLevelDiagram.ChartAreas[0].AxisX.CustomLabels.Add(1, 2, "Source/Lens \nattenuation");
             chartPowerLevelDiagram.ChartAreas[0].AxisX.CustomLabels.Add(2, 3, "Lens \nattenuation");
             chartPowerLevelDiagram.ChartAreas[0].AxisX.CustomLabels.Add(3, 4, "Cover glass \nattenuation");

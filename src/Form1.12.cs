@@ -319,7 +319,7 @@ namespace SIMFSO
 
             // 0.23 ≈ ln 10 / 10 turns the decibel figure into a natural-log coefficient, and /1000
             // turns per-kilometre into per-metre.
-            double beta = -1 * b * 0.23 / 1000;
+            double beta = b * 0.23 / 1000;
 
             double factor = Math.Exp(-beta * l);
 

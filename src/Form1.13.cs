@@ -485,7 +485,7 @@ namespace SIMFSO
             // T2 rises on a log scale from 10 at alpha 1.5 to 100 at alpha 100. For example, alpha
             // 50.75 gives 10 * 10^0.5 ≈ 31.6.
             if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > 1.5 && alpha <= 100) { parameters.T2 = 10 * Math.Pow(10, (alpha - 1.5) / (100 - 1.5)); }
-            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha < 1.5) { parameters.T2 = 10; }
+            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha <= 1.5) { parameters.T2 = 10; }
             if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > 100) { parameters.T2 = 100; }
             if (lambda_nm >= 400 && lambda_nm < 450) { parameters.C3 = 1; }
             // C3 rises from 1 at 450 nm. For example, 500 nm gives 10^1 = 10.
@@ -507,7 +507,6 @@ namespace SIMFSO
             if (lambda_nm >= 1150 && lambda_nm < 1200) { parameters.C7 = Math.Pow(10, 0.018 * (lambda_nm - 1150)); }
             // For example, 1200 nm gives 8 + 10^-2 = 8.01, and 1250 nm gives 8 + 1 = 9.
             if (lambda_nm >= 1200 && lambda_nm < 1400) { parameters.C7 = 8 + Math.Pow(10, 0.04 * (lambda_nm - 1250)); }
-            parameters.C6 = 1;
 
             return parameters;
         }

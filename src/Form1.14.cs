@@ -590,7 +590,7 @@ namespace SIMFSO
             {
                 laserClass = "3R";
             }
-            else if(_power <= results[2, 3] && _power_pulse <= results[2, 3] && _power > results[4, 3] && _power_pulse > results[4, 3] && _power_pulse > results[0, 3])
+            else if(_power <= results[2, 3] && _power_pulse <= results[2, 3] && (_power > results[4, 3] || _power_pulse > results[4, 3]) && _power_pulse > results[0, 3])
             {
                 laserClass = "3B";
             }

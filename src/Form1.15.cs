@@ -309,7 +309,8 @@ namespace SIMFSO
                         A = (remAz1 - remAngle1 / 2 * (Math.Sqrt(1 - Math.Pow((SunR.Elevation - remEl1) / (remAngle1 / 2), 2.0)))) % 360.0;
                         B = (remAz1 + remAngle1 / 2 * (Math.Sqrt(1 - Math.Pow((SunR.Elevation - remEl1) / (remAngle1 / 2), 2.0)))) % 360.0;
 
-                        if (SunR.Azimuth < B && SunR.Azimuth > A)
+                        // The window runs clockwise from A to B, so it may cross north (A 357, B 1).
+                        if ((SunR.Azimuth - A + 360) % 360.0 > 0 && (SunR.Azimuth - A + 360) % 360.0 < (B - A + 360) % 360.0)
                         {
                             // The heading is written once, before the first hit.
                             if (IssueRemote == false)
@@ -334,7 +335,7 @@ namespace SIMFSO
                         C = (lAz1 - lAngle1 / 2 * (Math.Sqrt(1 - Math.Pow((SunL.Elevation - lEl1) / (lAngle1 / 2), 2.0)))) % 360.0;
                         D = (lAz1 + lAngle1 / 2 * (Math.Sqrt(1 - Math.Pow((SunL.Elevation - lEl1) / (lAngle1 / 2), 2.0)))) % 360.0;
 
-                        if (SunL.Azimuth < D && SunL.Azimuth > C)
+                        if ((SunL.Azimuth - C + 360) % 360.0 > 0 && (SunL.Azimuth - C + 360) % 360.0 < (D - C + 360) % 360.0)
                         {
                             if (IssueLocal == false)
                             {

@@ -178,7 +178,7 @@ namespace SIMFSO
 
             //cursor 1 and 2 vals
             cursorC1LastVal = dateTimePickerCursor1.Value;
-            cursorC2LastVal = dateTimePickerCursor1.Value;
+            cursorC2LastVal = dateTimePickerCursor2.Value;
 
             /*
              *Creating a modified version of the legends that will be on the sun orientations graphs.

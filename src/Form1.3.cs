@@ -626,7 +626,8 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                 {
                     // Each close is attempted inside its own try, since the failure may have
                     // happened before stream or tcpClient was assigned.
-                    try { stream.Close(); tcpClient.Close(); } catch { }
+                    try { stream.Close(); } catch { }
+                    try { tcpClient.Close(); } catch { }
                     buttonConnect.Text = "Connect";
                     richTextBoxConsoleWindow.SelectionColor = Color.Maroon;
                     richTextBoxConsoleWindow.AppendText("\r\n\r\nDisconnected");
@@ -748,8 +749,8 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                     if (response_raw.Item1)
                     {
                         // A line without exactly one '#', or with another packet's number, is
-                        // skipped and the next line is read. Only a matching reply or a failed
-                        // read ends the loop.
+                        // skipped and the next line is read. A matching reply, a failed read or
+                        // 3 s of such lines end the loop.
                         var args = response_raw.Item2.Split('#');
                         if (args.Length == 2)
                         {
@@ -773,7 +774,7 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                         }
                         break;
                     }
-                } while ((currentDate.Ticks - DateTime.Now.Ticks) < 3000L);
+                } while ((DateTime.Now.Ticks - currentDate.Ticks) < 3000L * TimeSpan.TicksPerMillisecond);
 
                 // Every path that took the semaphore above must reach this Release. Otherwise all
                 // later commands, including the periodic read, stop at WaitAsync.
@@ -854,8 +855,8 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                         textBoxLocalTilt.Text = args[4];
                         textBoxLocalRssi.Text = args[5];
                         // RSSI is shifted by 80 so that -80 maps to 0. For example, "-62.4" gives
-                        // floor(17.6) = 17.
-                        progressBarLocalRssi.Value = Convert.ToInt32(Math.Floor(Convert.ToDouble(args[5]) + 80));
+                        // floor(17.6) = 17. Values beyond the bar's range stop at its ends.
+                        progressBarLocalRssi.Value = Math.Max(progressBarLocalRssi.Minimum, Math.Min(progressBarLocalRssi.Maximum, Convert.ToInt32(Math.Floor(Convert.ToDouble(args[5]) + 80))));
 
                         // State word layout as read here: bit 0 is the mount state, bits 1–6 hold
                         // a process id from 0 to 63, and bits 7 and 8 are tested below.
@@ -870,7 +871,7 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                         textBoxRemoteBearing.Text = args[10];
                         textBoxRemoteTilt.Text = args[11];
                         textBoxRemoteRssi.Text = args[12];
-                        progressBarRemoteRssi.Value = Convert.ToInt32(Math.Floor(Convert.ToDouble(args[12]) + 80));
+                        progressBarRemoteRssi.Value = Math.Max(progressBarRemoteRssi.Minimum, Math.Min(progressBarRemoteRssi.Maximum, Convert.ToInt32(Math.Floor(Convert.ToDouble(args[12]) + 80))));
 
                         UInt32 remoteState = Convert.ToUInt32(args[13]);
                         textBoxRemoteProcessState.Text = getProcessState((remoteState >> 1) & 63);

@@ -107,7 +107,7 @@ namespace SIMFSO
 
         private async void buttonRemoteTracking_Click(object sender, EventArgs e)
         {
-            await sendRecAsync("REMOTE RUN_PROCESS SCAN_TRACK", "", true, REMOTE_CMD_TIMEOUT);
+            await sendRecAsync("REMOTE RUN_PROCESS POINT_TRACK", "", true, REMOTE_CMD_TIMEOUT);
         }
 
         private async void buttonRemoteApt_Click(object sender, EventArgs e)

@@ -529,7 +529,7 @@ namespace SIMFSO
             //
             //pictureBoxIpsSystem1M2M
             //
-            pictureBoxIpsSystem1M2M.Image = Properties.Resources.ips_system_3R;
+            pictureBoxIpsSystem1M2M.Image = Properties.Resources.ips_system;
             pictureBoxIpsSystem1M2M.Location = new Point(602, 588);
             pictureBoxIpsSystem1M2M.Name = "pictureBoxIpsSystem1M2M";
             pictureBoxIpsSystem1M2M.Size = new Size(394, 292);
@@ -540,7 +540,7 @@ namespace SIMFSO
             //
             //pictureBoxIpsSystem3R
             //
-            pictureBoxIpsSystem3R.Image = Properties.Resources.ips_system;
+            pictureBoxIpsSystem3R.Image = Properties.Resources.ips_system_3R;
             pictureBoxIpsSystem3R.Location = new Point(109, 588);
             pictureBoxIpsSystem3R.Name = "pictureBoxIpsSystem3R";
             pictureBoxIpsSystem3R.Size = new Size(297, 254);

@@ -17,6 +17,7 @@ namespace SIMFSO
             LinearGradientBrush brush = new LinearGradientBrush(this.ClientRectangle, ColorTop, ColorBottom, 90F);
             Graphics graph = e.Graphics;
             graph.FillRectangle(brush, this.ClientRectangle);
+            brush.Dispose();
 
             base.OnPaint(e);
         }

@@ -67,7 +67,7 @@ namespace TerminalController
         // Received power falls by 10 dB for every degree of pointing error at either end.
         public double Rssi()
         {
-            return Math.Max(-80, Math.Min(20, 20 - 10 * (PointingError() + Peer.PointingError())));
+            return 20 - 10 * (PointingError() + Peer.PointingError());
         }
 
         public string Info()

@@ -14,9 +14,9 @@ namespace SIMFSO.Tests
         // Designer inputs (100 mW, 0.5 dB source/lens, TX lens and cover glass, 20 mm lens, 4 mrad,
         // 1.5 dB pointing, 2 dB RX lens, 576.08 m) with a 200 mm RX lens and no turbulence (Cn2 = 0
         // gives a Rytov variance of e^0 - 1 = 0, a fade of 0 dB):
-        // lens = 0.02 / 0.004 = 5 m, propagation 20 log10(5 / 581.08) = -41.3053, particles
-        // -0.0005 * 576.08 = -0.2880, clear air -(0.003 + 0.0093) * 576.08 = -7.0858, RX lens gain
-        // 3.7 + 20 log10(200 / 20) = 23.7; received power 20 - 1.5 - 41.3053 - 0.2880 - 7.0858
+        // lens = 0.02 / 0.004 = 5 m, propagation 20 log10(5 / 581.08) = -41.3053, clear air
+        // -(0.003 + 0.0093) * 576.08 = -7.0858, particles -0.0005 * 576.08 = -0.2880, RX lens gain
+        // 3.7 + 20 log10(200 / 20) = 23.7; received power 20 - 1.5 - 41.3053 - 7.0858 - 0.2880
         // - 1.5 + 23.7 - 2 = -9.9791 dBm. Margin = -9.9791 - threshold, per km / 0.57608, system
         // margin 20 - threshold + 20 log10(0.2 / 0.004) = 53.9794 - threshold.
         [Theory]
@@ -37,7 +37,7 @@ namespace SIMFSO.Tests
                 Assert.Equal(perKm, App.Text(form, "textBoxNormalizedLinkMargin"));
                 Assert.Equal(system, App.Text(form, "textBoxSystemMargin"));
                 Assert.Equal(status, App.Text(form, "textBoxLinkMarginStatus"));
-                double[] steps = { 20, 19.5, 19, 18.5, -22.8053, -23.0934, -30.1791, -31.6791, -7.9791, -9.9791 };
+                double[] steps = { 20, 19.5, 19, 18.5, -22.8053, -29.8911, -30.1791, -31.6791, -7.9791, -9.9791 };
                 Assert.Equal(steps, App.Get<List<double>>(form, "listPower").Select(p => Math.Round(p, 4)));
                 Chart chart = App.Get<Chart>(form, "chartPowerLevelDiagram");
                 Assert.Equal(Enumerable.Range(1, 10).Select(x => (double)x), chart.Series["Power"].Points.Select(p => p.XValue));
@@ -135,6 +135,25 @@ namespace SIMFSO.Tests
                     double.Parse(App.Text(form, "textBoxLongitudeRemote")), double.Parse(App.Text(form, "textBoxAltitudeRemote")));
                 DataPoint first = App.Get<Chart>(form, "chartSun").Series["Highest position of the sun"].Points[0];
                 Assert.Equal(new[] { sun.Azimuth, sun.Elevation }, new[] { first.XValue, App.Get<double>(first, "Y") });
+            }
+        }
+
+        [Fact]
+        public void FieldOfViewAcrossNorthFindsTheSunOnBothSides()
+        {
+            using (Form1 form = App.Start())
+            {
+                // At 70 N the remote looks level at the local site about 1 degree west of north:
+                // its 5.73 degree window runs from about 356 to 2 degrees, where the midnight sun
+                // of June stands up to 70 + 23.44 - 90 = 3.44 degrees high.
+                App.SetText(form, "textBoxLatitudeRemote", "70", "textBoxLongitudeRemote", "15",
+                    "textBoxLatitudeLocal", "70.01", "textBoxLongitudeLocal", "14.9995", "textBoxRxAngleOfView", "100");
+                App.Click(form, "ButtonRefresh_Click");
+                string text = App.Text(form, "richTextBoxRemoteSunIrradiation");
+                Assert.StartsWith("There is a risk that the sun will be in the field of view of the remote receiver:\n", text);
+                double[] azimuths = Regex.Matches(text, @"Sun azimuth: ([\d.]+)").Cast<Match>().Select(m => double.Parse(m.Groups[1].Value)).ToArray();
+                Assert.Contains(azimuths, a => a > 356);
+                Assert.Contains(azimuths, a => a < 2);
             }
         }
 

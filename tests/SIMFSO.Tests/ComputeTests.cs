@@ -107,10 +107,11 @@ namespace SIMFSO.Tests
                 Assert.Equal("0.0131", App.Text(form, "textBoxRmsDisplacement"));
                 // alpha = 8 pi^2 R^6 / lambda^4 * ((1.33^2 - 1) / (1.33^2 + 2))^2 * (1 + cos^2 2deg)
                 // = 1.14e-6 for R = 1e-5 m; beta_pi = 5000e6 * R^2 / 4 * alpha = 1.42e-7; power
-                // beta_pi * (pi / 4 * 0.5^2 / 2^2) * 70.8e-3 W (18.5 dBm) * e^(21.02 * 0.23e-3 * 2) * 1e9 = 0.499.
+                // beta_pi * (pi / 4 * 0.5^2 / 2^2) * 70.8e-3 W (18.5 dBm) * e^(-21.02 * 0.23e-3 * 2) * 1e9 = 0.490:
+                // the fog attenuates the scattered power over the distance.
                 Assert.Equal("1.14E-06", App.Text(form, "textBox_Effective_parameter"));
                 Assert.Equal("1.42E-07", App.Text(form, "textBox_Backscatter_parameter"));
-                Assert.Equal("0.499", App.Text(form, "textBox_Scattering_power"));
+                Assert.Equal("0.49", App.Text(form, "textBox_Scattering_power"));
             }
         }
 

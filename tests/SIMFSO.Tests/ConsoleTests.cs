@@ -44,6 +44,16 @@ namespace SIMFSO.Tests
                 Assert.Equal("180", App.Text(form, "textBoxRemoteBearing"));
                 Assert.Equal("50", App.Text(form, "textBoxLatitudeLocal"));
                 Assert.Equal("50.1", App.Text(form, "textBoxLatitudeRemote"));
+                // 10 more to the left: -105 dBm at both ends, each bar at its empty end, and the
+                // reads go on.
+                App.Get<NumericUpDown>(form, "numericUpDownLocalStep").Value = 10;
+                App.Click(form, "buttonLocalMoveLeft_Click");
+                Until(() => App.Text(form, "textBoxRemoteRssi") == "-105");
+                Assert.Equal(0, App.Get<ProgressBar>(form, "progressBarLocalRssi").Value);
+                Assert.Equal(0, App.Get<ProgressBar>(form, "progressBarRemoteRssi").Value);
+                App.Click(form, "buttonLocalMoveRight_Click");
+                Until(() => App.Text(form, "textBoxLocalBearing") == "357.5");
+                Assert.Equal(75, App.Get<ProgressBar>(form, "progressBarRemoteRssi").Value);
             }, "50", "14", "200", "50.1", "14", "200");
         }
 
@@ -64,6 +74,10 @@ namespace SIMFSO.Tests
                 // Down lowers the remote tilt from 0 by the step; the local one stays.
                 Assert.Equal("-2.5", App.Text(form, "textBoxRemoteTilt"));
                 Assert.Equal("0", App.Text(form, "textBoxLocalTilt"));
+                // Remote Tracking starts the same pointing process as the local one.
+                App.Click(form, "buttonRemoteTracking_Click");
+                Until(() => App.Text(form, "textBoxRemoteProcessState") == "POINT_TRACK");
+                Assert.Equal("POINT_TRACK", App.Text(form, "textBoxRemoteProcessState"));
             });
         }
 

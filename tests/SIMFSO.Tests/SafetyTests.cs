@@ -51,7 +51,7 @@ namespace SIMFSO.Tests
         [InlineData("850", "25", "0.5", "100", "100", "3B")]
         [InlineData("850", "25", "0.5", "600", "1", "4")]
         [InlineData("850", "25", "0.5", "1", "600", "4")]
-        [InlineData("850", "25", "0.5", "0.5", "10", "N/A")]
+        [InlineData("850", "25", "0.5", "0.5", "10", "3B")] // one power above 3R is enough
         [InlineData("1300", "100", "0.0000001", "300", "300", "3R")]
         public void MeasuredPowersGiveTheirClass(string wavelength, string kHz, string duty, string power, string pulsePower, string laserClass)
         {
