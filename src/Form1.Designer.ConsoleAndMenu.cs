@@ -27,7 +27,7 @@ namespace SIMFSO
         /// Sets up the console and local fixture controls; periodic read is at least 2 seconds
         /// (default 3), and local step runs 0–180 in 0.1 steps.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeConsoleAndMenuControls()
         {
             this.buttonRemoteMoveUp.Click += new System.EventHandler(this.buttonRemoteMoveUp_Click);
             this.buttonRemoteMoveRight.BackColor = System.Drawing.Color.DodgerBlue;

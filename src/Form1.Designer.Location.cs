@@ -17,7 +17,7 @@ namespace SIMFSO
         /// <summary>
         /// Sets layout and event handlers on existing controls, which must already be constructed.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeLocationControls()
         {
             System.ComponentModel.ComponentResourceManager resources =
                 new System.ComponentModel.ComponentResourceManager(typeof(Form1));

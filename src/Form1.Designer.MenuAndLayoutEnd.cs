@@ -10,7 +10,7 @@ namespace SIMFSO
         /// <summary>
         /// Ends layout suspension and EndInit calls, so run this part last.
         /// </summary>
-        private void InitializeComponentPart7()
+        private void InitializeMenuAndEndLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.button_console.ForeColor = System.Drawing.Color.Transparent;

@@ -2,7 +2,7 @@ namespace SIMFSO
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeParametersControls()
         {
             System.Windows.Forms.DataVisualization.Charting.ChartArea chartArea4 = new System.Windows.Forms.DataVisualization.Charting.ChartArea();
             System.Windows.Forms.DataVisualization.Charting.Legend legend2 = new System.Windows.Forms.DataVisualization.Charting.Legend();

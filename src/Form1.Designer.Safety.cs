@@ -33,7 +33,7 @@ namespace SIMFSO
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeSafetyControls()
         {
             textBoxMeasuredPowerCond1.Text = "5.4";
             textBoxMeasuredPowerCond1.TextAlign = HorizontalAlignment.Right;

@@ -32,7 +32,7 @@ namespace SIMFSO
         /// Console controls start disabled. The step box's increment {1,0,0,65536} is 0.1 (scale
         /// 1); it allows two decimals, defaults to 1 and caps at 180.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeWeatherAndRemoteTerminalControls()
         {
             this.textBox_Backscatter_parameter.BackColor = System.Drawing.Color.White;
             this.textBox_Backscatter_parameter.BorderStyle = System.Windows.Forms.BorderStyle.None;

@@ -16,8 +16,8 @@ namespace SIMFSO
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Suspends layout on each container first; setup continues in InitializeComponentPart2
-        /// through Part7, called in order.
+        /// Suspends layout on each container first; setup continues in the six methods called at
+        /// the end, in order.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1004,12 +1004,12 @@ namespace SIMFSO
             this.groupBoxSunRemoteTransceiver.Controls.Add(this.textBoxRemoteElevation);
             this.groupBoxSunRemoteTransceiver.Location = new System.Drawing.Point(563, 44);
             this.groupBoxSunRemoteTransceiver.Name = "groupBoxSunRemoteTransceiver";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeLocationControls();
+            this.InitializeSafetyControls();
+            this.InitializeParametersControls();
+            this.InitializeWeatherAndRemoteTerminalControls();
+            this.InitializeConsoleAndMenuControls();
+            this.InitializeMenuAndEndLayout();
         }
     }
 }
