@@ -40,7 +40,7 @@ namespace SIMFSO
             // below is unaffected.
             double Ms = (356.047 + 0.9856002585 * D) % 360;
             // This is the mean longitude of the sun, and it later gives sidereal time at 0h UT.
-            double manual = (Ws + Ms);
+            double meanLongitude = (Ws + Ms);
             double Ecl = 23.4393 - 0.0000003563 * D;
             // Eccentric anomaly from one step of Kepler's equation. E is converted to degrees so
             // it can be added to Ms.
@@ -59,31 +59,31 @@ namespace SIMFSO
             double Zs = Ye * Math.Sin(0.40911564864298283) + Ze * Math.Cos(DegreesToRadians(Ecl));
             dist = Math.Sqrt(Math.Pow(Xs, 2) + Math.Pow(Ys, 2) + Math.Pow(Zs, 2)) - (Altitude / 149598000);
             double RA = RadiansToDegrees(Math.Atan2(Ys, Xs));
-            double T1 = RadiansToDegrees(Math.Asin(Zs / dist));
+            double declination = RadiansToDegrees(Math.Asin(Zs / dist));
             double UT = UTC.Hour + (UTC.Minute / 60.0) + (UTC.Second / 3600.0);
             // Sidereal time at 0h UT in hours: the mean longitude plus 180°, divided by 15° per
             // hour.
-            double GMST = ((manual + 180) % 360) / 15.0;
+            double GMST = ((meanLongitude + 180) % 360) / 15.0;
             // LST is not wrapped to 24 h. The hour angle is only used inside sine and cosine, so
             // whole turns make no difference.
             double LST = GMST + UT + (Longitude / 15.0);
             double HA = (LST * 15.0) - RA;
-            double Xh = Math.Cos(DegreesToRadians(HA)) * Math.Cos(DegreesToRadians(T1));
-            double Yh = Math.Sin(DegreesToRadians(HA)) * Math.Cos(DegreesToRadians(T1));
-            double Zh = Math.Sin(DegreesToRadians(T1));
+            double Xh = Math.Cos(DegreesToRadians(HA)) * Math.Cos(DegreesToRadians(declination));
+            double Yh = Math.Sin(DegreesToRadians(HA)) * Math.Cos(DegreesToRadians(declination));
+            double Zh = Math.Sin(DegreesToRadians(declination));
             // Rotating by the colatitude turns equatorial coordinates into horizontal ones.
             double Xhe = Xh * Math.Cos(DegreesToRadians(90 - Latitude)) - Zh * Math.Sin(DegreesToRadians(90 - Latitude));
             double Yhe = Yh;
             double Zhe = Xh * Math.Sin(DegreesToRadians(90 - Latitude)) + Zh * Math.Cos(DegreesToRadians(90 - Latitude));
             // Adding 180° moves the atan2 range of -180..180 to an azimuth of 0..360.
-            dist = RadiansToDegrees(Math.Atan2(Yhe, Xhe)) + 180;
+            double azimuth = RadiansToDegrees(Math.Atan2(Yhe, Xhe)) + 180;
             // Elevation lies in -90..90, and negative values mean the sun is below the horizon.
-            T1 = RadiansToDegrees(Math.Asin(Zhe));
+            double elevation = RadiansToDegrees(Math.Asin(Zhe));
 
 
             Position Sun = new Position();
-            Sun.Azimuth = dist;
-            Sun.Elevation = T1;
+            Sun.Azimuth = azimuth;
+            Sun.Elevation = elevation;
 
             return Sun;
         }
@@ -99,7 +99,7 @@ namespace SIMFSO
             // The first run of digits is read with its sign. A box without digits makes int.Parse
             // throw.
             int utc = int.Parse(Regex.Match(textBoxUtc.Text, @"[+-]?\d+").Value);
-            int currentUtc = 0;
+            int localHour = 0;
 
             // Converts the cursor hours from local time to UTC and keeps the minutes. For example,
             // cursor 01:30 with offset 2 gives -1, which wraps to 23:30 on the same date.
@@ -179,10 +179,10 @@ namespace SIMFSO
                         {
                             // This is the local hour used as the label: the UTC hour plus the
                             // offset, wrapped to 0..23.
-                            currentUtc = (startingDateTime.Hour + utc + 24) % 24;
+                            localHour = (startingDateTime.Hour + utc + 24) % 24;
                             // Only even local hours are plotted, but the time still advances every
                             // hour.
-                            if (currentUtc % 2 == 0)
+                            if (localHour % 2 == 0)
                             {
                                 Position sun = SolarAzEl(startingDateTime, lat, lon, alt);
 
@@ -191,7 +191,7 @@ namespace SIMFSO
                                     idx = chartSun.Series["Time (December-June)"].Points.AddXY(sun.Azimuth, sun.Elevation);
                                     if (startingDateTime.Month == 6 && startingDateTime.Day == 24)
                                     {
-                                        chartSun.Series["Time (December-June)"].Points[idx].Label = currentUtc.ToString();
+                                        chartSun.Series["Time (December-June)"].Points[idx].Label = localHour.ToString();
 
                                     }
                                 }
@@ -201,7 +201,7 @@ namespace SIMFSO
                                     if (startingDateTime.Month == 6 && startingDateTime.Day == 24)
                                     {
                                         idx = chartSun.Series["Time (December-June)"].Points.AddXY(sun.Azimuth, sun.Elevation);
-                                        chartSun.Series["Time (December-June)"].Points[idx].Label = currentUtc.ToString();
+                                        chartSun.Series["Time (December-June)"].Points[idx].Label = localHour.ToString();
                                     }
                                 }
                                 else
@@ -243,8 +243,8 @@ namespace SIMFSO
 
             double A, B, C, D;
 
-            double lowestPubb = 90.0;
-            double highestPubb = -90.0;
+            double lowestElevation = 90.0;
+            double highestElevation = -90.0;
             bool IssueRemote = false;
             bool IssueLocal = false;
             string message;
@@ -271,8 +271,8 @@ namespace SIMFSO
             // becomes 1) but leaves negative values as they are.
             for (int i = 0; i < 360; i += 3)
             {
-                chartSun.Series["Local RX"].Points.AddXY((lAz1 + lAngle1 / 2 * Math.Cos(DegreesToRadians((double)i))) % 360.0, lEl1 + lAngle1 / 2 * Math.Sin(DegreesToRadians((double)i)));
-                chartSun.Series["Remote RX"].Points.AddXY((remAz1 + remAngle1 / 2 * Math.Cos(DegreesToRadians((double)i))) % 360.0, remEl1 + remAngle1 / 2 * Math.Sin(DegreesToRadians((double)i)));
+                chartSun.Series["Local RX"].Points.AddXY((lAz1 + lAngle1 / 2 * Math.Cos(DegreesToRadians(i))) % 360.0, lEl1 + lAngle1 / 2 * Math.Sin(DegreesToRadians(i)));
+                chartSun.Series["Remote RX"].Points.AddXY((remAz1 + remAngle1 / 2 * Math.Cos(DegreesToRadians(i))) % 360.0, remEl1 + remAngle1 / 2 * Math.Sin(DegreesToRadians(i)));
             }
             // 365 days times 144 ten-minute steps gives 52,560 samples per site, starting 1
             // January of the selected year at 00:00 UTC.
@@ -287,14 +287,14 @@ namespace SIMFSO
                     // keep the earliest day on ties.
                     if (SunR.Azimuth < 1)
                     {
-                        if (SunR.Elevation < lowestPubb)
+                        if (SunR.Elevation < lowestElevation)
                         {
-                            lowestPubb = SunR.Elevation;
+                            lowestElevation = SunR.Elevation;
                             lowestPosEndDay = new DateTime(currentDateTime.Year, currentDateTime.Month, currentDateTime.Day, 0, 0, 0);
                         }
-                        if (SunR.Elevation > highestPubb)
+                        if (SunR.Elevation > highestElevation)
                         {
-                            highestPubb = SunR.Elevation;
+                            highestElevation = SunR.Elevation;
                             highestPosEndDay = new DateTime(currentDateTime.Year, currentDateTime.Month, currentDateTime.Day, 0, 0, 0);
                         }
                     }
@@ -463,8 +463,7 @@ namespace SIMFSO
             table.SetWidth(450f);
             table.SetFontSize(8f);
             table.SetHorizontalAlignment(iText.Layout.Properties.HorizontalAlignment.CENTER);
-            int num = 1;
-            for (int index = 0; index < list.Count; index += num)
+            for (int index = 0; index < list.Count; index++)
             {
                 if (index % 2 == 0)
                 {
