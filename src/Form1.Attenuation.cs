@@ -102,51 +102,50 @@ namespace SIMFSO
         /// </summary>
         private void UpdateAxisOfSteadyChart()
         {
-            DataPointCollection dataPoints = this.chartLinkUnavailability.Series["Normalized link margin"].Points;
-            DataPointCollection dataPoints2 = this.chartLinkUnavailability.Series["Unavailability"].Points;
-            double num = dataPoints[0].XValue;
-            double num2 = dataPoints[0].XValue;
-            foreach (DataPoint dataPoint in dataPoints)
+            DataPointCollection marginPoints = this.chartLinkUnavailability.Series["Normalized link margin"].Points;
+            DataPointCollection unavailabilityPoints = this.chartLinkUnavailability.Series["Unavailability"].Points;
+            double minimum = marginPoints[0].XValue;
+            double maximum = marginPoints[0].XValue;
+            foreach (DataPoint dataPoint in marginPoints)
             {
-                if (dataPoint.XValue < num)
+                if (dataPoint.XValue < minimum)
                 {
-                    num = dataPoint.XValue;
+                    minimum = dataPoint.XValue;
                 }
 
-                if (dataPoint.XValue > num2)
+                if (dataPoint.XValue > maximum)
                 {
-                    num2 = dataPoint.XValue;
+                    maximum = dataPoint.XValue;
                 }
             }
 
-            foreach (DataPoint dataPoint2 in dataPoints2)
+            foreach (DataPoint dataPoint in unavailabilityPoints)
             {
-                if (dataPoint2.XValue < num)
+                if (dataPoint.XValue < minimum)
                 {
-                    num = dataPoint2.XValue;
+                    minimum = dataPoint.XValue;
                 }
 
-                if (dataPoint2.XValue > num2)
+                if (dataPoint.XValue > maximum)
                 {
-                    num2 = dataPoint2.XValue;
+                    maximum = dataPoint.XValue;
                 }
             }
 
-            num = Math.Floor(num);
-            num2 = Math.Ceiling(num2);
+            minimum = Math.Floor(minimum);
+            maximum = Math.Ceiling(maximum);
             // Widens the range by 4 and snaps both ends to multiples of 5, e.g. 12.3..47.2 becomes
             // 10..50.
-            num = Math.Round((num - 4.0) / 5.0) * 5.0;
-            num2 = Math.Round((num2 + 4.0) / 5.0) * 5.0;
-            if (num < 0.0)
-                num = 0.0;
-            this.chartLinkUnavailability.ChartAreas[0].AxisX.Minimum = num;
-            this.chartLinkUnavailability.ChartAreas[0].AxisX.Maximum = num2;
+            minimum = Math.Round((minimum - 4.0) / 5.0) * 5.0;
+            maximum = Math.Round((maximum + 4.0) / 5.0) * 5.0;
+            if (minimum < 0.0)
+                minimum = 0.0;
+            this.chartLinkUnavailability.ChartAreas[0].AxisX.Minimum = minimum;
+            this.chartLinkUnavailability.ChartAreas[0].AxisX.Maximum = maximum;
             this.chartLinkUnavailability.ChartAreas[0].AxisX.LabelStyle.Format = "#";
             // Aims for about six labels in steps of 5. A 10..50 span gives 40 / 6 / 5 = 1.33,
             // truncated to 1, so the interval is 5; a span under 30 gives 0.
-            double num3 = (int)((num2 - num) / 6.0 / 5.0) * 5;
-            this.chartLinkUnavailability.ChartAreas[0].AxisX.Interval = num3;
+            this.chartLinkUnavailability.ChartAreas[0].AxisX.Interval = (int)((maximum - minimum) / 6.0 / 5.0) * 5;
         }
 
         private void FogAttenuation()
