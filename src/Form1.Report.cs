@@ -484,8 +484,8 @@ namespace SIMFSO
             if (lambda_nm > 302.5 && lambda_nm < 315) { parameters.C2 = Math.Pow(10, 0.2 * (lambda_nm - 295)); }
             // T2 rises on a log scale from 10 at alpha 1.5 to 100 at alpha 100. For example, alpha
             // 50.75 gives 10 * 10^0.5 ≈ 31.6.
-            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > 1.5 && alpha <= 100) { parameters.T2 = 10 * Math.Pow(10, (alpha - 1.5) / (100 - 1.5)); }
-            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha <= 1.5) { parameters.T2 = 10; }
+            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > ALPHA_MIN && alpha <= 100) { parameters.T2 = 10 * Math.Pow(10, (alpha - ALPHA_MIN) / (100 - ALPHA_MIN)); }
+            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha <= ALPHA_MIN) { parameters.T2 = 10; }
             if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > 100) { parameters.T2 = 100; }
             if (lambda_nm >= 400 && lambda_nm < 450) { parameters.C3 = 1; }
             // C3 rises from 1 at 450 nm. For example, 500 nm gives 10^1 = 10.
@@ -499,9 +499,9 @@ namespace SIMFSO
             // gives positive infinity.
             if (lambda_nm >= 400 && lambda_nm < Math.Pow(10, 6)) { parameters.C5 = Math.Pow(numOfPulses, -0.25); }
             if (lambda_nm >= 180 && lambda_nm < 400 && lambda_nm >= 1400 && lambda_nm <= Math.Pow(10, 6)) { parameters.C6 = 1; }
-            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha <= 1.5) { parameters.C6 = 1; }
-            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > 1.5 && alpha <= alphaMax) { parameters.C6 = alpha / 1.5; }
-            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > alphaMax) { parameters.C6 = alphaMax / 1.5; }
+            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha <= ALPHA_MIN) { parameters.C6 = 1; }
+            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > ALPHA_MIN && alpha <= alphaMax) { parameters.C6 = alpha / ALPHA_MIN; }
+            if (lambda_nm >= 400 && lambda_nm < 1400 && alpha > alphaMax) { parameters.C6 = alphaMax / ALPHA_MIN; }
             if (lambda_nm >= 700 && lambda_nm < 1150) { parameters.C7 = 1; }
             // C7 goes from 1 at 1150 nm to 10^0.9 ≈ 7.94 as lambda approaches 1200 nm.
             if (lambda_nm >= 1150 && lambda_nm < 1200) { parameters.C7 = Math.Pow(10, 0.018 * (lambda_nm - 1150)); }

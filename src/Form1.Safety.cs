@@ -333,40 +333,38 @@ namespace SIMFSO
 
             double lambda_nm = Convert.ToDouble(textBoxWavelength.Text);
             
-            double n = 1.5;
-
-            // The frequency box is in kHz. A zero frequency makes T infinite, t then lies outside
-            // every time band, and the limit comes back as zero.
+            // The frequency box is in kHz. A zero frequency makes T infinite, the pulse duration
+            // then lies outside every time band, and the limit comes back as zero.
             double f = Convert.ToDouble(textBoxFrequency.Text) * Math.Pow(10, 3);
 
 
 
             double T = 1 / f;
 
-            double roomTemperatureTouchingTime = Convert.ToDouble(textBoxDuty.Text);
+            double duty = Convert.ToDouble(textBoxDuty.Text);
 
             // Pulse duration is duty times period. Example: 10 kHz and duty 0.5 give T = 1e-4 s
-            // and t = 5e-5 s.
-            double uvrOccurencyTime = roomTemperatureTouchingTime * T;
+            // and a pulse duration of 5e-5 s.
+            double pulseDuration = duty * T;
 
             // The pulse duration, not the period, is passed as the exposure time for the
             // correction factors.
-            CorectionParameters cor = GetCorectionParameters(lambda_nm, uvrOccurencyTime, n, 100);
+            CorectionParameters cor = GetCorectionParameters(lambda_nm, pulseDuration, ALPHA_DEFAULT, 100);
 
 
             // Class codes are 0 = class 1/1M, 4 = 3R and 2 = 3B. Any other code keeps the zero
             // limit.
-            if (laserClass == 0)
+            if (laserClass == CLASS_1_OR_1M)
             {
-                result = GetAELForClass1or1M(cor, lambda_nm, uvrOccurencyTime);
+                result = GetAELForClass1or1M(cor, lambda_nm, pulseDuration);
             }
-            else if (laserClass == 4)
+            else if (laserClass == CLASS_3R)
             {
-                result = GetAELForClass3R(cor, lambda_nm, uvrOccurencyTime);
+                result = GetAELForClass3R(cor, lambda_nm, pulseDuration);
             }
-            else if (laserClass == 2)
+            else if (laserClass == CLASS_3B)
             {
-                result = GetAELForClass3B(cor, lambda_nm, uvrOccurencyTime);
+                result = GetAELForClass3B(cor, lambda_nm, pulseDuration);
             }
 
 
@@ -375,9 +373,9 @@ namespace SIMFSO
             // dividing 0 by 0.
             if (!result.IsWatt)
             {
-                if (roomTemperatureTouchingTime > 0)
+                if (duty > 0)
                 {
-                    return result.Value * roomTemperatureTouchingTime / uvrOccurencyTime;
+                    return result.Value * duty / pulseDuration;
                 }
                 else
                 {
@@ -400,42 +398,40 @@ namespace SIMFSO
 
             double lambda_nm = Convert.ToDouble(textBoxWavelength.Text);
             
-            double n = 1.5;
-
-            // Here f is not a frequency but a fixed exposure time of 100 s, and t holds the
-            // frequency in Hz. At 100 s every table returns a limit already in W for 700–1800 nm,
-            // so the conversion below is reached only through the zero fallback.
-            double f = 100;
-            double t = Convert.ToDouble(textBoxFrequency.Text) * Math.Pow(10, 3);
+            // The limits are taken at a fixed exposure time of 100 s. There every table returns a
+            // limit already in W for 700–1800 nm, so the conversion below is reached only through
+            // the zero fallback.
+            double exposureTime = 100;
+            double f = Convert.ToDouble(textBoxFrequency.Text) * Math.Pow(10, 3);
 
 
-            double T = 1 / t;
+            double T = 1 / f;
 
-            double roomTemperatureTouchingTime = Convert.ToDouble(textBoxDuty.Text);
+            double duty = Convert.ToDouble(textBoxDuty.Text);
 
-            double uvrOccurencyTime = roomTemperatureTouchingTime * T;
+            double pulseDuration = duty * T;
 
-            CorectionParameters cor = GetCorectionParameters(lambda_nm, f, n, 100);
+            CorectionParameters cor = GetCorectionParameters(lambda_nm, exposureTime, ALPHA_DEFAULT, 100);
 
 
-            if (laserClass == 0)
+            if (laserClass == CLASS_1_OR_1M)
             {
-                result = GetAELForClass1or1M(cor, lambda_nm, f);
+                result = GetAELForClass1or1M(cor, lambda_nm, exposureTime);
             }
-            else if (laserClass == 4)
+            else if (laserClass == CLASS_3R)
             {
-                result = GetAELForClass3R(cor, lambda_nm, f);
+                result = GetAELForClass3R(cor, lambda_nm, exposureTime);
             }
-            else if (laserClass == 2)
+            else if (laserClass == CLASS_3B)
             {
-                result = GetAELForClass3B(cor, lambda_nm, f);
+                result = GetAELForClass3B(cor, lambda_nm, exposureTime);
             }
 
             if (!result.IsWatt)
             {
-                if (roomTemperatureTouchingTime > 0)
+                if (duty > 0)
                 {
-                    return result.Value * roomTemperatureTouchingTime / uvrOccurencyTime;
+                    return result.Value * duty / pulseDuration;
                 }
                 else
                 {
@@ -459,39 +455,37 @@ namespace SIMFSO
             double power = Convert.ToDouble(textBoxMeasuredPowerCond3.Text)/1000;
             
 
-            double n = 1.5;
-
             double f = Convert.ToDouble(textBoxFrequency.Text) * Math.Pow(10, 3);
 
             double T = 1 / f;
 
-            double roomTemperatureTouchingTime = Convert.ToDouble(textBoxDuty.Text);
+            double duty = Convert.ToDouble(textBoxDuty.Text);
 
-            double uvrOccurencyTime = roomTemperatureTouchingTime * T;
+            double pulseDuration = duty * T;
 
             double t_min = 10;
 
-            CorectionParameters cor = GetCorectionParameters(lambda_nm, uvrOccurencyTime, n, 100);
+            CorectionParameters cor = GetCorectionParameters(lambda_nm, pulseDuration, ALPHA_DEFAULT, 100);
 
-            if (laserClass == 0)
+            if (laserClass == CLASS_1_OR_1M)
             {
-                result = GetAELForClass1or1M(cor, lambda_nm, uvrOccurencyTime);
+                result = GetAELForClass1or1M(cor, lambda_nm, pulseDuration);
                  
             }
-            else if (laserClass == 4)
+            else if (laserClass == CLASS_3R)
             {
-                result = GetAELForClass3R(cor, lambda_nm, uvrOccurencyTime);
+                result = GetAELForClass3R(cor, lambda_nm, pulseDuration);
             }
-            else if (laserClass == 2)
+            else if (laserClass == CLASS_3B)
             {
-                result = GetAELForClass3B(cor, lambda_nm, uvrOccurencyTime);
+                result = GetAELForClass3B(cor, lambda_nm, pulseDuration);
             }
 
 
             double T_i = GetTi(lambda_nm);
             double alpha;
             // C5 is corrected only when the pulse is no longer than T_i. Longer pulses keep 1.
-            if (uvrOccurencyTime <= T_i)
+            if (pulseDuration <= T_i)
             {
 
                     
@@ -530,10 +524,10 @@ namespace SIMFSO
             {
                 MPE.Value = result.Value * cor.C5;
 
-                if (roomTemperatureTouchingTime > 0)
+                if (duty > 0)
                 {
 
-                    return MPE.Value * roomTemperatureTouchingTime / uvrOccurencyTime;
+                    return MPE.Value * duty / pulseDuration;
                 }
                 else
                 {
@@ -562,39 +556,39 @@ namespace SIMFSO
             // restrictive value.
             double[,] results = new double[5,4];
 
-            results[0,0] = CalcCond1(0);
-            results[0,1] = CalcCond2(0);
-            results[0,2] = CalcCond3(0);
-            results[0,3] = GetMostRestricted(results[0,0], results[0,1], results[0,2], lambda_nm);
+            results[CLASS_1_OR_1M, 0] = CalcCond1(CLASS_1_OR_1M);
+            results[CLASS_1_OR_1M, 1] = CalcCond2(CLASS_1_OR_1M);
+            results[CLASS_1_OR_1M, 2] = CalcCond3(CLASS_1_OR_1M);
+            results[CLASS_1_OR_1M, 3] = GetMostRestricted(results[CLASS_1_OR_1M, 0], results[CLASS_1_OR_1M, 1], results[CLASS_1_OR_1M, 2], lambda_nm);
 
-            results[2, 0] = CalcCond1(2);
-            results[2, 1] = CalcCond2(2);
-            results[2, 2] = CalcCond3(2);
-            results[2, 3] = GetMostRestricted(results[2, 0], results[2, 1], results[2, 2], lambda_nm);
+            results[CLASS_3B, 0] = CalcCond1(CLASS_3B);
+            results[CLASS_3B, 1] = CalcCond2(CLASS_3B);
+            results[CLASS_3B, 2] = CalcCond3(CLASS_3B);
+            results[CLASS_3B, 3] = GetMostRestricted(results[CLASS_3B, 0], results[CLASS_3B, 1], results[CLASS_3B, 2], lambda_nm);
 
-            results[4, 0] = CalcCond1(4);
-            results[4, 1] = CalcCond2(4);
-            results[4, 2] = CalcCond3(4);
-            results[4, 3] = GetMostRestricted(results[4, 0], results[4, 1], results[4, 2], lambda_nm);
+            results[CLASS_3R, 0] = CalcCond1(CLASS_3R);
+            results[CLASS_3R, 1] = CalcCond2(CLASS_3R);
+            results[CLASS_3R, 2] = CalcCond3(CLASS_3R);
+            results[CLASS_3R, 3] = GetMostRestricted(results[CLASS_3R, 0], results[CLASS_3R, 1], results[CLASS_3R, 2], lambda_nm);
 
             // The tests run in this order and the first match wins.
-            if(_power <= results[0, 3] && _power_pulse <= results[0, 3])
+            if(_power <= results[CLASS_1_OR_1M, 3] && _power_pulse <= results[CLASS_1_OR_1M, 3])
             {
                 laserClass = "1";
             }
-            else if(_power > results[0, 3] && _power < results[2, 3] && _power_pulse <= results[0, 3])
+            else if(_power > results[CLASS_1_OR_1M, 3] && _power < results[CLASS_3B, 3] && _power_pulse <= results[CLASS_1_OR_1M, 3])
             {
                 laserClass = "1M";
             }
-            else if(_power <= results[4, 3] && _power_pulse <= results[4, 3] && _power_pulse > results[0, 3])
+            else if(_power <= results[CLASS_3R, 3] && _power_pulse <= results[CLASS_3R, 3] && _power_pulse > results[CLASS_1_OR_1M, 3])
             {
                 laserClass = "3R";
             }
-            else if(_power <= results[2, 3] && _power_pulse <= results[2, 3] && (_power > results[4, 3] || _power_pulse > results[4, 3]) && _power_pulse > results[0, 3])
+            else if(_power <= results[CLASS_3B, 3] && _power_pulse <= results[CLASS_3B, 3] && (_power > results[CLASS_3R, 3] || _power_pulse > results[CLASS_3R, 3]) && _power_pulse > results[CLASS_1_OR_1M, 3])
             {
                 laserClass = "3B";
             }
-            else if(_power > results[2, 3] || _power_pulse > results[2, 3])
+            else if(_power > results[CLASS_3B, 3] || _power_pulse > results[CLASS_3B, 3])
             {
                 laserClass = "4";
 
@@ -769,7 +763,7 @@ namespace SIMFSO
             // Transmit power is in dBm: 20 dBm gives 10^2 mW = 0.1 W.
             double power = Math.Pow(10, Convert.ToDouble(textBoxSafetyTxPower.Text) / 10) / 1000;
             // Half width in mm and divergence in mrad are converted to m and rad.
-            double halfWitdhBeam = Convert.ToDouble(textBoxHalfWidthBeam.Text) / 1000;
+            double halfWidthBeam = Convert.ToDouble(textBoxHalfWidthBeam.Text) / 1000;
             double angularWidth = Convert.ToDouble(textBoxTXAngularWidth.Text) / 1000;
             // Reduces to θ/√2, so 2 mrad gives 1.41 mrad.
             double angularWidth1e = (angularWidth / 2)*Math.Pow(2,-0.5) * 2;
@@ -779,23 +773,19 @@ namespace SIMFSO
 
             double lambda_nm = Convert.ToDouble(textBoxWavelength.Text);
 
-            double n = 1.5;
-
             double f = Convert.ToDouble(textBoxFrequency.Text) * Math.Pow(10, 3); 
 
             double T = 1 / f;
 
-            double roomTemperatureTouchingTime = Convert.ToDouble(textBoxDuty.Text);
+            double duty = Convert.ToDouble(textBoxDuty.Text);
 
-            double uvrOccurencyTime = roomTemperatureTouchingTime * T;
+            double pulseDuration = duty * T;
 
 
 
             double W, D;
-            double halfWitdhBeamm = halfWitdhBeam;
-            double angularWidth1em = angularWidth1e;
 
-            CorectionParameters cor = GetCorectionParameters(lambda_nm, uvrOccurencyTime, n, 100);
+            CorectionParameters cor = GetCorectionParameters(lambda_nm, pulseDuration, ALPHA_DEFAULT, 100);
 
             AEL result = new AEL(0,false);
 
@@ -809,7 +799,7 @@ namespace SIMFSO
                 // the exit diameter 2a and dividing by the divergence gives the distance. Example:
                 // P = 0.1 W, MPE = 10, a = 0.01 m and φ = 1e-3 rad give (0.1128 − 0.02)/1e-3 ≈
                 // 92.8 m.
-                W = (Math.Sqrt(4 * power / (Math.PI * result.Value)) - 2 * halfWitdhBeamm) / angularWidth1em;
+                W = (Math.Sqrt(4 * power / (Math.PI * result.Value)) - 2 * halfWidthBeam) / angularWidth1e;
                 wMPE = result.Value;
                 textBoxMpe.Text = wMPE.ToString("0.##");
 
@@ -831,7 +821,7 @@ namespace SIMFSO
 
             // D uses W before it is clamped. With the numbers above and eta ≈ 7.14: 92.8·7.14 +
             // 0.02·6.14/1e-3 ≈ 786 m.
-            D = W * eta + 2 * halfWitdhBeamm * (eta - 1) / angularWidth1em;
+            D = W * eta + 2 * halfWidthBeam * (eta - 1) / angularWidth1e;
 
 
             // A negative distance means the limit is already met at the exit and is shown as 0.
