@@ -873,12 +873,12 @@ namespace SIMFSO
         public void SunExposure(double viewAngle, double linkElevation, double linkAzimuth)
         {
             richTextBoxLocalSunIrradiation.Clear();
-            double GMTHodina, RefractedSunElevation, SunAzimuth, otoceni, omegatest, ASein, RefractedGksi, Omega, pomocnnaProm1, gksi, gksirad, pomocnnaProm2, SunEleva;
+            double GMTHodina, clockHour, hoursAfterNoon, otoceni, omegatest, ASein, zenithAngle, Omega, pomocnnaProm1, gksi, gksirad, pomocnnaProm2, SunEleva;
             string output;
-            double actualDate;
+            double azimuth;
             decimal Sun;
             Sun = 0;
-            double middleCurvature, hypotenuseCurvature;
+            double cosZenith;
             double omega;
             int iDny = 0;
             for (iDny = 0; iDny < 365; iDny += 3)
@@ -908,26 +908,26 @@ namespace SIMFSO
                 gksi = Math.Asin(gksirad);
                 Sun = 0;
                 omegatest = 0;
-                // GMTHodina counts minutes after noon, up to 10 hours. RefractedSunElevation is
-                // then the clock hour, e.g. 90 min gives 13.5.
+                // GMTHodina counts minutes after noon, up to 10 hours, so 90 min gives a clockHour
+                // of 13.5.
                 for (GMTHodina = 0; GMTHodina < 600; GMTHodina += viewAngle)
                 {
 
-                    RefractedSunElevation = 12 + GMTHodina / 60;
+                    clockHour = 12 + GMTHodina / 60;
                     otoceni = GMTHodina;
-                    SunAzimuth = otoceni / 60;
+                    hoursAfterNoon = otoceni / 60;
                     // Hour angle, 15° per hour.
-                    Omega = DegreesToRadians(15 * SunAzimuth);
+                    Omega = DegreesToRadians(15 * hoursAfterNoon);
                     // Cosine of the sun's zenith angle at 49° latitude.
-                    middleCurvature = Math.Sin(DegreesToRadians(49)) * Math.Sin(gksi) + Math.Cos(DegreesToRadians(49)) * Math.Cos(gksi) * Math.Cos(Omega);
-                    RefractedGksi = Math.Acos(middleCurvature);
-                    if (RefractedGksi < 0)
+                    cosZenith = Math.Sin(DegreesToRadians(49)) * Math.Sin(gksi) + Math.Cos(DegreesToRadians(49)) * Math.Cos(gksi) * Math.Cos(Omega);
+                    zenithAngle = Math.Acos(cosZenith);
+                    if (zenithAngle < 0)
                     {
-                        RefractedGksi = Math.PI + RefractedGksi;
+                        zenithAngle = Math.PI + zenithAngle;
                     }
                     // Sine of the azimuth measured from south. Math.Asin below returns only
                     // −90°..90°.
-                    ASein = Math.Cos(gksi) * Math.Sin(Omega) / Math.Sin(RefractedGksi);
+                    ASein = Math.Cos(gksi) * Math.Sin(Omega) / Math.Sin(zenithAngle);
 
                     if (Convert.ToDecimal(ASein) == 1)
                     {
@@ -949,17 +949,16 @@ namespace SIMFSO
                         omega = RadiansToDegrees(pomocnnaProm1);
                         if (Sun == 1)
                         {
-                            hypotenuseCurvature = omega;
-                            omega = 180 - hypotenuseCurvature;
+                            omega = 180 - omega;
                         }
                     }
-                    pomocnnaProm2 = RadiansToDegrees((Math.PI / 2) - RefractedGksi);
+                    pomocnnaProm2 = RadiansToDegrees((Math.PI / 2) - zenithAngle);
                     SunEleva = pomocnnaProm2;
                     // Azimuth is measured with 180° as south, and the afternoon sun sits at 180 +
                     // omega. Links at 180° or more are checked here.
                     if (SunEleva < linkElevation + viewAngle && SunEleva > linkElevation - viewAngle && omega + 180 < linkAzimuth + viewAngle && omega + 180 > linkAzimuth - viewAngle && linkAzimuth > 180 - 0.01)
                     {
-                        output = "There is a risk of radiation to the transmitter" + "\n" + "Sun azimuth: " + (180 + omega).ToString("0.##") + "°" + "\n" + "Date: " + day + "." + GetMonth(iDny) + "\n" + "Time" + RefractedSunElevation + "o'clock" + "\nNumber of days from summer solstice:" + iDny + "\n\n";
+                        output = "There is a risk of radiation to the transmitter" + "\n" + "Sun azimuth: " + (180 + omega).ToString("0.##") + "°" + "\n" + "Date: " + day + "." + GetMonth(iDny) + "\n" + "Time" + clockHour + "o'clock" + "\nNumber of days from summer solstice:" + iDny + "\n\n";
                         richTextBoxLocalSunIrradiation.AppendText(output);
                     }
                     // The morning position mirrors the afternoon one about south, with clock time
@@ -983,33 +982,33 @@ namespace SIMFSO
                     }
                     if (linkAzimuth < 180 && SunEleva - viewAngle < linkElevation && linkElevation < SunEleva + viewAngle && Convert.ToDouble(iDny) >= 184)
                     {
-                        actualDate = 180;
+                        azimuth = 180;
                         // At exactly 180° neither branch applies and the azimuth stays 180.
-                        if (linkAzimuth < 180) actualDate = 180 - omega;
-                        else if (linkAzimuth > 180) actualDate = 180 + omega;
+                        if (linkAzimuth < 180) azimuth = 180 - omega;
+                        else if (linkAzimuth > 180) azimuth = 180 + omega;
 
-                        output = "The azimuth of the Sun at a time when the elevation of the link and the Sun coincide is: " + actualDate.ToString("0.##°") + "\n\n";
+                        output = "The azimuth of the Sun at a time when the elevation of the link and the Sun coincide is: " + azimuth.ToString("0.##°") + "\n\n";
                         richTextBoxLocalSunIrradiation.AppendText(output);
                     }
                     else
                     {
-                        actualDate = 180;
-                        if (linkAzimuth < 180) actualDate = 180 - omega;
-                        else if (linkAzimuth > 180) actualDate = 180 + omega;
+                        azimuth = 180;
+                        if (linkAzimuth < 180) azimuth = 180 - omega;
+                        else if (linkAzimuth > 180) azimuth = 180 + omega;
                     }
                     if (linkAzimuth > 180 && SunEleva - viewAngle < linkElevation && linkElevation < SunEleva + viewAngle && Convert.ToDouble(iDny) >= 184)
                     {
-                        actualDate = 180;
-                        if (linkAzimuth < 180) actualDate = 180 - omega;
-                        else if (linkAzimuth > 180) actualDate = 180 + omega;
-                        output = "The azimuth of the Sun at a time when the elevation of the link and the Sun coincide is: " + actualDate.ToString("0.##°") + "\n\n";
+                        azimuth = 180;
+                        if (linkAzimuth < 180) azimuth = 180 - omega;
+                        else if (linkAzimuth > 180) azimuth = 180 + omega;
+                        output = "The azimuth of the Sun at a time when the elevation of the link and the Sun coincide is: " + azimuth.ToString("0.##°") + "\n\n";
                         richTextBoxLocalSunIrradiation.AppendText(output);
                     }
                     else
                     {
-                        actualDate = 180;
-                        if (linkAzimuth < 180) actualDate = 180 - omega;
-                        else if (linkAzimuth > 180) actualDate = 180 + omega;
+                        azimuth = 180;
+                        if (linkAzimuth < 180) azimuth = 180 - omega;
+                        else if (linkAzimuth > 180) azimuth = 180 + omega;
                     }
                     // Once the sun is below the horizon the rest of the day is skipped. Morning
                     // and afternoon end together because they mirror each other.
