@@ -264,15 +264,12 @@ namespace SIMFSO
 
         public static double DegreesToRadians(double angle)
         {
-            double pi = 3.14159265358979323846;
-            double angleInRad = pi * angle / 180.0;
-            return angleInRad;
+            return Math.PI * angle / 180.0;
         }
 
         public static double RadiansToDegrees(double angle)
         {
-            double angleInDegrees = angle * (180.0 / Math.PI);
-            return angleInDegrees;
+            return angle * (180.0 / Math.PI);
         }
 
 
@@ -410,11 +407,11 @@ namespace SIMFSO
             {
                 // The radius from textBoxNOHD is treated as metres. Each sector is centred on that
                 // site's azimuth toward the other site.
-                CreateCircleSector(Convert.ToDouble(markerTransmitter.Position.Lat), Convert.ToDouble(markerTransmitter.Position.Lng),
+                CreateCircleSector(markerTransmitter.Position.Lat, markerTransmitter.Position.Lng,
                     Convert.ToDouble(textBoxNOHD.Text), Convert.ToDouble(textBoxLocalAngleOfView.Text), Convert.ToDouble(textBoxLocalAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 255, 0, 0));
 
-                CreateCircleSector(Convert.ToDouble(markerReceiver.Position.Lat), Convert.ToDouble(markerReceiver.Position.Lng), 
+                CreateCircleSector(markerReceiver.Position.Lat, markerReceiver.Position.Lng, 
                     Convert.ToDouble(textBoxNOHD.Text), Convert.ToDouble(textBoxRemoteAngleOfView.Text), Convert.ToDouble(textBoxRemoteAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 255, 0, 0));
             }
@@ -424,11 +421,11 @@ namespace SIMFSO
         {
             if (checkBoxShowENOHD.Checked)
             {
-                CreateCircleSector(Convert.ToDouble(markerTransmitter.Position.Lat), Convert.ToDouble(markerTransmitter.Position.Lng),
+                CreateCircleSector(markerTransmitter.Position.Lat, markerTransmitter.Position.Lng,
                     Convert.ToDouble(textBoxENOHD.Text), Convert.ToDouble(textBoxLocalAngleOfView.Text), Convert.ToDouble(textBoxLocalAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 0, 0, 255));
 
-                CreateCircleSector(Convert.ToDouble(markerReceiver.Position.Lat), Convert.ToDouble(markerReceiver.Position.Lng),
+                CreateCircleSector(markerReceiver.Position.Lat, markerReceiver.Position.Lng,
                     Convert.ToDouble(textBoxENOHD.Text), Convert.ToDouble(textBoxRemoteAngleOfView.Text), Convert.ToDouble(textBoxRemoteAzimuth.Text),
                     Color.Red, Color.FromArgb(100, 0, 0, 255));
             }
@@ -536,12 +533,12 @@ namespace SIMFSO
 
             // Distance must be non-zero: at 0 the Fresnel term and the per-km margin divide by
             // zero.
-            double refractionIndex = 0.5 * Math.Pow(10, -14) * Math.Pow(2 * Math.PI / wavelength, (double)7 / (double)6) * Math.Pow(distance, (double)11 / (double)6);
+            double refractionIndex = 0.5 * Math.Pow(10, -14) * Math.Pow(2 * Math.PI / wavelength, 7.0 / 6.0) * Math.Pow(distance, 11.0 / 6.0);
             double fresnelLength = Math.Sqrt(2 * Math.PI / (4 * wavelength * distance)) * rxdiameterOfLens;
 
             double varianceRytow1 = 0.49 * Math.Pow(refractionIndex, 2);
-            double varianceRytow2 = Math.Pow(1 + 0.18 * Math.Pow(fresnelLength, 2) + 0.56 * Math.Pow(refractionIndex, 2.4), (double)7 / (double)5);
-            double varianceRytow3 = 0.51 * refractionIndex * Math.Pow(1 + 0.69 * Math.Pow(refractionIndex, 2.4), (double)-5 / (double)6);
+            double varianceRytow2 = Math.Pow(1 + 0.18 * Math.Pow(fresnelLength, 2) + 0.56 * Math.Pow(refractionIndex, 2.4), 7.0 / 5.0);
+            double varianceRytow3 = 0.51 * refractionIndex * Math.Pow(1 + 0.69 * Math.Pow(refractionIndex, 2.4), -5.0 / 6.0);
             double varianceRytow4 = 1 + 0.9 * Math.Pow(fresnelLength, 2) + 0.62 * Math.Pow(fresnelLength, 2) * Math.Pow(refractionIndex, 2.4);
 
             double varianceRytow = Math.Exp(varianceRytow1 / varianceRytow2 + varianceRytow3 / varianceRytow4) - 1;
@@ -620,12 +617,12 @@ namespace SIMFSO
             double wavelength = Convert.ToDouble(textBoxWavelength.Text) * Math.Pow(10, -9);
             double refractiveStructureParam = Convert.ToDouble(textBoxRefractiveStructureParam.Text);
 
-            double refractionIndex = 0.5 * refractiveStructureParam * Math.Pow(2 * Math.PI / wavelength, (double)7 / (double)6) * Math.Pow(distance, (double)11 / (double)6);                                                    
+            double refractionIndex = 0.5 * refractiveStructureParam * Math.Pow(2 * Math.PI / wavelength, 7.0 / 6.0) * Math.Pow(distance, 11.0 / 6.0);                                                    
             double fresnelLength = Math.Sqrt(2 * Math.PI / (4 * wavelength * distance)) * rxdiameterOfLens;
 
             double varianceRytow1 = 0.49 * Math.Pow(refractionIndex, 2);
-            double varianceRytow2 = Math.Pow(1 + 0.18 * Math.Pow(fresnelLength, 2) + 0.56 * Math.Pow(refractionIndex, 2.4), (double)7 / (double)5);
-            double varianceRytow3 = 0.51 * refractionIndex * Math.Pow(1 + 0.69 * Math.Pow(refractionIndex, 2.4), (double)-5 / (double)6);
+            double varianceRytow2 = Math.Pow(1 + 0.18 * Math.Pow(fresnelLength, 2) + 0.56 * Math.Pow(refractionIndex, 2.4), 7.0 / 5.0);
+            double varianceRytow3 = 0.51 * refractionIndex * Math.Pow(1 + 0.69 * Math.Pow(refractionIndex, 2.4), -5.0 / 6.0);
             double varianceRytow4 = 1 + 0.9 * Math.Pow(fresnelLength, 2) + 0.62 * Math.Pow(fresnelLength, 2) * Math.Pow(refractionIndex, 2.4);
 
             double varianceRytow = Math.Exp(varianceRytow1 / varianceRytow2 + varianceRytow3 / varianceRytow4) - 1;
