@@ -578,7 +578,7 @@ namespace SIMFSO
             pictureBoxRemote.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             pictureBoxRemote.TabIndex = 28;
             pictureBoxRemote.TabStop = false;
-            pictureBoxRemote.Click += this.pictureBox2_Click;
+            pictureBoxRemote.Click += this.pictureBoxRemote_Click;
             // 
             // textBoxAltitudeRemote
             // 

@@ -407,7 +407,7 @@ namespace SIMFSO
             this.textBoxRainRate.TabIndex = 90;
             this.textBoxRainRate.Text = "0.2";
             this.textBoxRainRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBoxRainRate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+            this.textBoxRainRate.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxRainRate_KeyPress);
             // 
             // labelFogAttRadiation
             // 
@@ -518,7 +518,7 @@ namespace SIMFSO
             this.textBoxFogAttKruse.Size = new System.Drawing.Size(80, 15);
             this.textBoxFogAttKruse.TabIndex = 80;
             this.textBoxFogAttKruse.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.textBoxFogAttKruse.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxTemperature_KeyPress);
+            this.textBoxFogAttKruse.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxFogAttKruse_KeyPress);
             // 
             // labelVisibilityRange
             // 

@@ -388,13 +388,13 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
             buttonRefresh.Enabled = true;
         }
     
-        private void textBoxTemperature_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBoxFogAttKruse_KeyPress(object sender, KeyPressEventArgs e)
         {
             NumericValuesInTextBox(sender, e);
             buttonRefresh.Enabled = true;
         }
 
-        private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBoxRainRate_KeyPress(object sender, KeyPressEventArgs e)
         {
             NumericValuesInTextBox(sender, e);
             buttonRefresh.Enabled = true;
@@ -415,7 +415,7 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
             buttonRefresh.Enabled = true;
         }
 
-        private void pictureBox2_Click(object sender, EventArgs e)
+        private void pictureBoxRemote_Click(object sender, EventArgs e)
         {
             radioButtonPutRemote.Checked = true;
             radioButtonPutLocal.Checked = false;

@@ -25,7 +25,7 @@ namespace SIMFSO.Tests
         [InlineData("RadioButtonPutTransmitter_MouseClick", "Local", -100, 672.6)]
         [InlineData("pictureBoxRedMarker_Click", "Local", -100, 672.6)]
         [InlineData("RadioButtonPutReceiver_MouseClick", "Remote", 100, 1248.7)]
-        [InlineData("pictureBox2_Click", "Remote", 100, 1248.7)]
+        [InlineData("pictureBoxRemote_Click", "Remote", 100, 1248.7)]
         public void DoubleClickPutsTheChosenSiteAtThatMapPoint(string chooser, string site, int dy, double distance)
         {
             using (Form1 form = App.Start())
