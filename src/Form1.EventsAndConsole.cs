@@ -774,7 +774,7 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                         }
                         break;
                     }
-                } while ((DateTime.Now.Ticks - currentDate.Ticks) < 3000L * TimeSpan.TicksPerMillisecond);
+                } while ((DateTime.Now.Ticks - currentDate.Ticks) < LOCAL_CMD_TIMEOUT * TimeSpan.TicksPerMillisecond);
 
                 // Every path that took the semaphore above must reach this Release. Otherwise all
                 // later commands, including the periodic read, stop at WaitAsync.
@@ -830,7 +830,6 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
         {
             // Stop immediately new similar callback
             timerReadInfo.Enabled = false;
-            var rnd = new Random();
 
             if (fsoConnected)
             {
@@ -891,7 +890,7 @@ private void Longitude2_KeyPress(object sender, KeyPressEventArgs e)
                         // Communication on air
                         if (((localState >> 7) & 1) == 1 && ((localState >> 8) & 1) == 1)
                         {
-                            Tuple<bool, String> lora_response = await sendRecAsync("REMOTE_GET_RESPONSE", "(remote)", true, LOCAL_CMD_TIMEOUT);
+                            await sendRecAsync("REMOTE_GET_RESPONSE", "(remote)", true, LOCAL_CMD_TIMEOUT);
                         }
                     }
                 }

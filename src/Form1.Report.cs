@@ -44,7 +44,7 @@ namespace SIMFSO
                 // The layout is written to this intermediate file first, so that ManipulatePdf can
                 // reopen the finished pages, stamp the date and footer on each one, write the
                 // result to the chosen path and then delete this file.
-                PdfWriter writer = new PdfWriter("temp.pdf");
+                PdfWriter writer = new PdfWriter(SRC);
                 PdfDocument pdf = new PdfDocument(writer);
                 // document, font_bold and opt_silver are fields rather than locals. They are set
                 // here, before the first ReportAddTitle call below.
@@ -373,13 +373,13 @@ namespace SIMFSO
                 // The export goes ahead only if the target file is absent or IsFileLocked reports
                 // it as not locked, and the same holds for temp.pdf. Otherwise the user sees a
                 // message and nothing is written to the chosen path.
-                if (!System.IO.File.Exists(save_dialog.FileName.ToString()) || !(IsFileLocked(new FileInfo(save_dialog.FileName.ToString()))))
+                if (!System.IO.File.Exists(save_dialog.FileName) || !(IsFileLocked(new FileInfo(save_dialog.FileName))))
                 {
-                    if (!System.IO.File.Exists("temp.pdf") || !(IsFileLocked(new FileInfo("temp.pdf"))))
+                    if (!System.IO.File.Exists(SRC) || !(IsFileLocked(new FileInfo(SRC))))
                     {
                         // ManipulatePdf also deletes temp.pdf, so a failed check above leaves
                         // temp.pdf in place for the next export to overwrite.
-                        ManipulatePdf("temp.pdf", save_dialog.FileName.ToString());
+                        ManipulatePdf(SRC, save_dialog.FileName);
                     }
                     else
                     {
@@ -439,7 +439,6 @@ namespace SIMFSO
                 // DateTime.Today has no time part, and the "d" format gives the short date pattern
                 // of the current culture, so the header text depends on machine settings.
                 DateTime time_now = DateTime.Today;
-                String str_time_now = time_now.ToString("d");
                 Paragraph header = new Paragraph(time_now.ToString("d"))
                     .SetFont(font_normal)
                     .SetFontSize(6);
